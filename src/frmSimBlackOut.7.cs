@@ -118,9 +118,9 @@ namespace ZenneLio
                 bmp_CaptureForm.Save(str_Folder_Name + @"\Logo_ZenneLio_Long.png");
 
                 // 張り付けたプロジェクトのリソースからbitmap化して保存
-                bmp_CaptureForm = new Bitmap(Resources.Logo_BRIRAVAN_Sqr_960, 160, 160);
+                bmp_CaptureForm = new Bitmap(Resources.Logo_NES_Sqr_960, 160, 160);
                 bmp_CaptureForm.Save(str_Folder_Name + @"\Logo_BRIRAVAN_Sqr.png");
-                bmp_CaptureForm = new Bitmap(Resources.Logo_BRIRAVAN_Long_W960, 160, 60);
+                bmp_CaptureForm = new Bitmap(Resources.Logo_NES_Long_W960, 160, 60);
                 bmp_CaptureForm.Save(str_Folder_Name + @"\Logo_BRIRAVAN_Long.png");
 
                 // 画像保存が出来ないから、

@@ -356,7 +356,7 @@ namespace ZenneLio
         /// <param name="key">復号化キー</param>
         /// <param name="iv">初期化ベクトル</param>
         /// <returns>復号化された文字列</returns>
-        private static async Task<string> DecryptFromBase64(string base64Text, byte[] key, byte[] iv)
+        internal static async Task<string> DecryptFromBase64(string base64Text, byte[] key, byte[] iv)
         {
             // Base64文字列をバイナリに変換する。
             var src = Convert.FromBase64String(base64Text);

@@ -1149,7 +1149,7 @@ namespace ZenneLio
 							sw_index.WriteLine(
 								ZenneLio.Properties.Resources.str_Text_About_Sales + ": <a href=\"" +
 								ZenneLio.Properties.Resources.str_Basic_URL_dalvanex_net + "\" target=\"_blank\">" +
-								ZenneLio.Properties.Resources.str_Basic_BRIRAVAN_Name + "</a>");
+								ZenneLio.Properties.Resources.str_Basic_NES_Name + "</a>");
 						}
 						//■□■□■□　Demonstration除く　■□■□■
 
@@ -1170,7 +1170,7 @@ namespace ZenneLio
 						sw_index.WriteLine("");
 						sw_index.WriteLine("<!--");
 						sw_index.WriteLine( ZenneLio.Properties.Resources.str_Message_HTML_Provided_by + "\r\n" +
-							ZenneLio.Properties.Resources.str_Basic_BRIRAVAN_Name + "\t" +
+							ZenneLio.Properties.Resources.str_Basic_NES_Name + "\t" +
 							ZenneLio.Properties.Resources.str_Basic_URL_dalvanex_net + "\r\n" +
 							ZenneLio.Properties.Resources.str_Basic_ZenneLio_Project_Name + "\t" +
 							ZenneLio.Properties.Resources.str_Basic_URL_ZenneLio_Jp );

@@ -1,0 +1,9 @@
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZenneLio.Tests
+{
+    [CollectionDefinition("UI")]
+    public class UiCollection { }
+}
