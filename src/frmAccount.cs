@@ -1516,11 +1516,10 @@ namespace ZenneLio
             {
                 string CSVaccountFilePath = str_Path_Settings + "\\ZenneLio_MailAccount.txt";
 
-                var MailAuthentication
-                    = new Microsoft.VisualBasic.FileIO.TextFieldParser(CSVaccountFilePath, Encoding.GetEncoding("Shift_JIS"));
-
                 if (File.Exists(CSVaccountFilePath))
                 {
+                    var MailAuthentication
+                        = new Microsoft.VisualBasic.FileIO.TextFieldParser(CSVaccountFilePath, Encoding.GetEncoding("Shift_JIS"));
                     // 最初に、ただテキストを読んでみる
                     string cryptogram = MailAuthentication.ReadToEnd();
                     MailAuthentication.Close();
@@ -1648,11 +1647,7 @@ namespace ZenneLio
                 else
                 {
                     var CSV_file_Create = new StreamWriter(CSVaccountFilePath, false, Encoding.UTF8);
-                    CSV_file_Create.WriteLine(",,,");
-                    CSV_file_Create.WriteLine(",,,");
-                    CSV_file_Create.WriteLine(",");
                     CSV_file_Create.Close();
-                    MailAuthentication.Close();
                 }
             }
             catch (Exception er)

@@ -110,7 +110,6 @@ namespace ZenneLio
 
         private void btn_Account_Click(object sender, EventArgs e)
         {
-#if ACCOUNT
             var form = new frmAccount();
             form.intLicenseMode = intLicenseMode;
             form.dtDeadLineDate = dtDeadLineDate;
@@ -142,7 +141,6 @@ namespace ZenneLio
             MailAccount_TestFrom = form.MailAccount_TestFrom;
             MailAccount_TestTo = form.MailAccount_TestTo;
             int_Mail_AutoRecieve = form.int_Mail_AutoRecieve;
-#endif
         }
 
         private void btn_Version_Click(object sender, EventArgs e)

@@ -13,9 +13,6 @@ using MailKit.Net.Smtp;
 using MimeKit.Utils;
 using System.Security.Cryptography;
 using ExcelDataReader;
-using SettingDialogLibrary;
-using PlotDialog;
-using ZenneLio.Library;
 using ZenneLio.Properties;
 
 
@@ -23,8 +20,6 @@ namespace ZenneLio
 {
     public partial class frmWebSiteCreate : Form
     {
-        private string str_Path_Utility;
-
         private TextBox txb_ProcDisplay;
 
         private Label lbl_Input_A_01;

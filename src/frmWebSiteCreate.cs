@@ -38,6 +38,12 @@ namespace ZenneLio
         private string str_Web_OfficialSite_LocalFolder;
         private string str_Web_DataShare_Directory;
         private string str_Web_DataShare_LocalFolder;
+        private int intRound;
+        private int intRound_X;
+        private int intModeSelect;
+        private int intPersonal_PreHTML_Mode;
+        byte[] key = Encoding.ASCII.GetBytes("YOUR-32-BYTE-AES-KEY-PLACEHOLDER");
+        byte[] iv = Encoding.ASCII.GetBytes("YOUR-16-BYTE-IV!");
 
 
         public string MailAccount_TestFrom { get; set; }
@@ -92,6 +98,7 @@ namespace ZenneLio
                 // str_Path_Output must be set by the caller before the form is shown; if it is
                 // null the path becomes just "\ZenneLio_Utility".
                 str_Path_Utility = str_Path_Output + @"\ZenneLio_Utility";
+                WebSite_Sample();
 
                 // The whole form stays disabled and the tabs hidden until settings and combo boxes
                 // are loaded, so no control is used with half-read values.

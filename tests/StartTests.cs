@@ -26,10 +26,8 @@ namespace ZenneLio.Tests
             Ui.Get<Button>(top, "btn_LINE").PerformClick();
             Ui.When<frmFreeHand>(f => { seen.Add("freehand"); Assert.Equal("ZenneLio_WebForm_Tab1.txt", f.str_FileName_WebForm_Tab1); f.Close(); });
             Ui.Get<Button>(top, "btn_FreeHand").PerformClick();
-#if ACCOUNT
             Ui.When<frmAccount>(f => { seen.Add("account"); Assert.Equal(top.str_Path_Settings, f.str_Path_Settings); f.Close(); });
             Ui.Get<Button>(top, "btn_Account").PerformClick();
-#endif
             Assert.Contains("version", seen);
             Assert.Contains("line", seen);
             Assert.Contains("freehand", seen);

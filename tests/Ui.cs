@@ -19,19 +19,31 @@ namespace ZenneLio.Tests
         static readonly List<KeyValuePair<Type, Action<Form>>> actions = new List<KeyValuePair<Type, Action<Form>>>();
         static readonly HashSet<Form> handled = new HashSet<Form>();
         static Timer timer;
+        /// <summary>Exceptions thrown inside When actions (the form is closed then); Check() rethrows the first.</summary>
+        public static readonly List<Exception> Failures = new List<Exception>();
         static readonly Type boxType = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
         /// <summary>Clears the seen boxes and queued answers and starts watching.</summary>
         public static void Reset()
         {
-            Boxes.Clear(); answers.Clear(); actions.Clear(); handled.Clear();
-            if (timer == null)
-            {
-                timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) => Watch();
-                timer.Start();
-            }
+            Boxes.Clear(); answers.Clear(); actions.Clear(); handled.Clear(); Failures.Clear();
+            if (timer == null) StartTimer();
+        }
+
+        public static void Check()
+        {
+            if (Failures.Count > 0) throw new Exception("failed inside a shown form", Failures[0]);
+        }
+
+        // Mono does not fire a timer again while its Tick runs, so each action gets a new watcher
+        // for the dialogs it opens; the old one stops at its next tick.
+        static void StartTimer()
+        {
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) => { if (t != timer) { t.Stop(); t.Dispose(); } else Watch(); };
+            timer = t;
+            t.Start();
         }
 
         /// <summary>The buttons to press, in order, on the next message boxes ("Yes", "No", "OK", "Cancel"). Unqueued boxes get OK, or Yes.</summary>
@@ -68,8 +80,10 @@ namespace ZenneLio.Tests
                 var act = actions[i].Value;
                 actions.RemoveAt(i);
                 handled.Add(f);
+                StartTimer();
                 Pump(50);
-                act(f);
+                try { act(f); }
+                catch (Exception e) { Failures.Add(e); f.Close(); }
             }
         }
 

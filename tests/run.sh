@@ -10,7 +10,7 @@ trap 'bash "$root/scripts/servers.sh" stop' EXIT
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/bin/Debug/net48
 MONO_IOMAP=all timeout 3000 xvfb-run -a -s "-screen 0 1280x1024x24" \
-  mono --debug "$runner" ZenneLio.Tests.dll -parallel none -noshadow -noappdomain -xml results.xml | tee console.log
+  mono --debug "$runner" ZenneLio.Tests.dll -parallel none -noshadow -xml results.xml | tee console.log
 total=$(grep -o 'Total: [0-9]*' console.log | tail -1 | grep -o '[0-9]*')
 failed=$(grep -o 'Failed: [0-9]*' console.log | tail -1 | grep -o '[0-9]*')
 errors=$(grep -o 'Errors: [0-9]*' console.log | tail -1 | grep -o '[0-9]*')
