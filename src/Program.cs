@@ -94,5 +94,15 @@ namespace ZenneLio
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
             System.Windows.Forms.Application.Run(new frmTop());
         }
+
+        /// <summary>
+        /// Hands a folder, file or URL to the desktop's opener. Mono's shell execute does not fall back
+        /// to xdg-open, so there the opener is started by name with a Unix path.
+        /// </summary>
+        internal static void Open(string target)
+        {
+            try { System.Diagnostics.Process.Start(target); }
+            catch (System.ComponentModel.Win32Exception) { System.Diagnostics.Process.Start("xdg-open", "\"" + target.Replace('\\', System.IO.Path.DirectorySeparatorChar) + "\""); }
+        }
     }
 }

@@ -158,17 +158,17 @@ namespace ZenneLio
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void btn_Close_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void btn_Manual_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Properties.Resources.str_Basic_URL_ZenneLio_Jp_Manual);
+            Program.Open(Properties.Resources.str_Basic_URL_ZenneLio_Jp_Manual);
         }
 
 
