@@ -466,16 +466,16 @@ namespace ZenneLio
             }
             if (chx_GbxTab02_06_Use.Checked == true)
             {
-                // For the special contract, index 0 of the 06_02 combo checks the respirator
-                // alone. Index 1 checks the respirator plus heating/humidifier, and only when
-                // heating is in use. Other indexes make no check, and the suction pump is never
-                // counted against this contract.
-                if (cmb_GbxTab02_06_02.SelectedIndex == 0 && dbl_EleP_Watt_Use_Respirator > dbl_EleP_Watt_Out_SpecialBat)
+                // For the special contract, index 1 of the 06_02 combo (humidifier not powered)
+                // checks the respirator alone. Index 0 (加温加湿器に給電する) checks the respirator
+                // plus heating/humidifier, and only when heating is in use. Other indexes make no
+                // check, and the suction pump is never counted against this contract.
+                if (cmb_GbxTab02_06_02.SelectedIndex == 1 && dbl_EleP_Watt_Use_Respirator > dbl_EleP_Watt_Out_SpecialBat)
                 {
                     txb_GbxTab02_01_14.BackColor = Color.FromArgb(255, 235, 245);
                     txb_GbxTab02_06_14.BackColor = Color.FromArgb(255, 235, 245);
                 }
-                if (cmb_GbxTab02_06_02.SelectedIndex == 1 && chx_GbxTab02_02_Use.Checked)
+                if (cmb_GbxTab02_06_02.SelectedIndex == 0 && chx_GbxTab02_02_Use.Checked)
                 {
                     if (dbl_EleP_Watt_Use_Respirator + dbl_EleP_Watt_Use_HeatHumidi > dbl_EleP_Watt_Out_SpecialBat)
                     {

@@ -122,7 +122,7 @@ namespace ZenneLio
             if (double.TryParse(txb_GbxTab02_01_14.Text, out dbl_EleP_Watt_Use_Respirator)) { }
             if (dbl_EleP_Watt_Use_Respirator <= 0)
             { MessageBox.Show("　消費電力が『" + txb_GbxTab02_01_14.Text + "』では停電シミュレーションができません。", Properties.Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
-            if (double.TryParse(txb_GbxTab02_03_14.Text, out dbl_EleP_Watt_Use_HeatHumidi)) { }
+            if (double.TryParse(txb_GbxTab02_02_14.Text, out dbl_EleP_Watt_Use_HeatHumidi)) { }
             if (double.TryParse(txb_GbxTab02_03_14.Text, out dbl_EleP_Watt_Use_SuctionPmp)) { }
             if (double.TryParse(txb_GbxTab02_04_14.Text, out dbl_EleP_Watt_Out_GeneratorP)) { }
             if (double.TryParse(txb_GbxTab02_05_14.Text, out dbl_EleP_Watt_Out_NormalBatt)) { }
@@ -141,9 +141,9 @@ namespace ZenneLio
             // an empty stock. Percent becomes a 0..1 fraction: an entry of 80 gives 0.8.
             dbl_StockVolume100_Respirator = dbl_DataCheck * 0.01;
 
-            if (double.TryParse(txb_GbxTab02_03_13.Text, out dbl_DataCheck))
-            { if (dbl_DataCheck > 100) { dbl_DataCheck = 100; txb_GbxTab02_03_13.Text = "100"; } }
-            else { txb_GbxTab02_03_13.Text = "0"; }
+            if (double.TryParse(txb_GbxTab02_02_13.Text, out dbl_DataCheck))
+            { if (dbl_DataCheck > 100) { dbl_DataCheck = 100; txb_GbxTab02_02_13.Text = "100"; } }
+            else { txb_GbxTab02_02_13.Text = "0"; }
             dbl_StockVolume100_HeatHumidi = dbl_DataCheck * 0.01;
 
             if (double.TryParse(txb_GbxTab02_03_13.Text, out dbl_DataCheck))
@@ -391,12 +391,12 @@ namespace ZenneLio
             {
                 // Index 0 of cmb_GbxTab02_06_02 lets the humidifier share the dedicated battery
                 // with the ventilator from the first minute.
-                if (cmb_GbxTab02_06_02.SelectedIndex == 0 && dbl_Supply_Use_SpecialBat_Respirator + dbl_Supply_Use_SpecialBat_HeatHumidi < dbl_StockVolume100_NormalBatt)
+                if (cmb_GbxTab02_06_02.SelectedIndex == 0 && dbl_Supply_Use_SpecialBat_Respirator + dbl_Supply_Use_SpecialBat_HeatHumidi < dbl_StockVolume100_SpecialBat)
                 {
                     int_Flag_PowerSupply = 2; int_OnOff_SpecialBat = 1; int_OnOff_Respirator = 1; int_OnOff_HeatHumidi = 1;
                     int_one_process_only = 1;
                 }
-                else if (dbl_Supply_Use_SpecialBat_Respirator < dbl_StockVolume100_NormalBatt)
+                else if (dbl_Supply_Use_SpecialBat_Respirator < dbl_StockVolume100_SpecialBat)
                 {
                     int_Flag_PowerSupply = 2; int_OnOff_SpecialBat = 1; int_OnOff_Respirator = 1;
                     int_one_process_only = 1;
@@ -407,7 +407,7 @@ namespace ZenneLio
             // 9).
             if (int_one_process_only < 1)
             {
-                if (dbl_Supply_Use_SpecialBat_Respirator < dbl_StockVolume100_Respirator)
+                if (dbl_Supply_Use_Respirator < dbl_StockVolume100_Respirator)
                 {
                     int_Flag_PowerSupply = 0; int_OnOff_Respirator = 1;
                 }

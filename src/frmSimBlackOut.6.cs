@@ -664,16 +664,16 @@ namespace ZenneLio {
                 //入力値の条件を出力
                 str_Header = txb_GbxTab02_01_41.Text;
                 txb_Summary.Text = txb_Summary.Text + "\r\n\r\n" + "【" + str_Header + "】";
-                // int.Parse throws on an empty or non-numeric box. The outer catch then reports
+                // Parse throws on an empty or non-numeric box. The outer catch then reports
                 // it, and the remaining condition sections are skipped, but the finally block
                 // still wraps and shows the summary.
-                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_01_11.Text)) + lbl_GbxTab02_01_Sub_11.Text + " " + lbl_GbxTab02_01_11.Text;
-                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_01_13.Text)) + lbl_GbxTab02_01_Sub_13.Text + " " + lbl_GbxTab02_01_13.Text;
-                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_01_14.Text)) + lbl_GbxTab02_01_Sub_14.Text + " " + lbl_GbxTab02_01_14.Text;
-                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_01_21.Text)) + lbl_GbxTab02_01_Sub_21.Text + " " + lbl_GbxTab02_01_21.Text;
+                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_01_11.Text)) + lbl_GbxTab02_01_Sub_11.Text + " " + lbl_GbxTab02_01_11.Text;
+                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_01_13.Text)) + lbl_GbxTab02_01_Sub_13.Text + " " + lbl_GbxTab02_01_13.Text;
+                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_01_14.Text)) + lbl_GbxTab02_01_Sub_14.Text + " " + lbl_GbxTab02_01_14.Text;
+                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_01_21.Text)) + lbl_GbxTab02_01_Sub_21.Text + " " + lbl_GbxTab02_01_21.Text;
                 txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_01_24.Text)) + lbl_GbxTab02_01_Sub_24.Text + " " + lbl_GbxTab02_01_24.Text;
-                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_01_31.Text)) + lbl_GbxTab02_01_Sub_31.Text + " " + lbl_GbxTab02_01_31.Text;
-                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_01_33.Text)) + lbl_GbxTab02_01_Sub_33.Text + " " + lbl_GbxTab02_01_33.Text;
+                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_01_31.Text)) + lbl_GbxTab02_01_Sub_31.Text + " " + lbl_GbxTab02_01_31.Text;
+                txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_01_33.Text)) + lbl_GbxTab02_01_Sub_33.Text + " " + lbl_GbxTab02_01_33.Text;
                 txb_Summary.Text = txb_Summary.Text + "\r\n" + "［備考］";
                 // Free-text remarks are added only when not empty. They are inserted into the HTML
                 // as entered, without encoding.
@@ -700,13 +700,13 @@ namespace ZenneLio {
 
                 txb_HTML.Text = txb_HTML.Text + "<a name=\"srsp\"></a>\r\n";
                 txb_HTML.Text = txb_HTML.Text + "<h2>" + str_Header + "</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
-                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_11.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_01_11.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_11.Text + "</td></tr>\r\n";
-                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_13.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_01_13.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_13.Text + "</td></tr>\r\n";
-                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_14.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_01_14.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_14.Text + "</td></tr>\r\n";
-                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_21.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_01_21.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_21.Text + "</td></tr>\r\n";
+                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_11.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_01_11.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_11.Text + "</td></tr>\r\n";
+                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_13.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_01_13.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_13.Text + "</td></tr>\r\n";
+                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_14.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_01_14.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_14.Text + "</td></tr>\r\n";
+                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_21.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_01_21.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_21.Text + "</td></tr>\r\n";
                 txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_24.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_01_24.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_24.Text + "</td></tr>\r\n";
-                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_31.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_01_31.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_31.Text + "</td></tr>\r\n";
-                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_33.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_01_33.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_33.Text + "</td></tr>\r\n";
+                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_31.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_01_31.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_31.Text + "</td></tr>\r\n";
+                txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_01_33.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_01_33.Text) + "</td><td>" + lbl_GbxTab02_01_Sub_33.Text + "</td></tr>\r\n";
                 txb_HTML.Text = txb_HTML.Text + "\r\n</table><br>\r\n\r\n";
                 txb_HTML.Text = txb_HTML.Text + "\r\n" + "［備考］<br>\r\n";
                 if (string.IsNullOrEmpty(txb_GbxTab02_01_34.Text)) {
@@ -744,10 +744,10 @@ namespace ZenneLio {
 
                     str_Header = txb_GbxTab02_02_41.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n\r\n" + "【" + str_Header + "】";
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_02_11.Text)) + lbl_GbxTab02_02_Sub_11.Text + " " + lbl_GbxTab02_02_11.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_02_13.Text)) + lbl_GbxTab02_02_Sub_13.Text + " " + lbl_GbxTab02_02_13.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_02_14.Text)) + lbl_GbxTab02_02_Sub_14.Text + " " + lbl_GbxTab02_02_14.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_02_21.Text)) + lbl_GbxTab02_02_Sub_21.Text + " " + lbl_GbxTab02_02_21.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_02_11.Text)) + lbl_GbxTab02_02_Sub_11.Text + " " + lbl_GbxTab02_02_11.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_02_13.Text)) + lbl_GbxTab02_02_Sub_13.Text + " " + lbl_GbxTab02_02_13.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_02_14.Text)) + lbl_GbxTab02_02_Sub_14.Text + " " + lbl_GbxTab02_02_14.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_02_21.Text)) + lbl_GbxTab02_02_Sub_21.Text + " " + lbl_GbxTab02_02_21.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_02_23.Text)) + lbl_GbxTab02_02_Sub_23.Text + " " + lbl_GbxTab02_02_23.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_02_24.Text)) + lbl_GbxTab02_02_Sub_24.Text + " " + lbl_GbxTab02_02_24.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + "［備考］";
@@ -769,10 +769,10 @@ namespace ZenneLio {
 
                     txb_HTML.Text = txb_HTML.Text + "<a name=\"shmd\"></a>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<h2>" + str_Header + "</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_11.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_02_11.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_11.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_13.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_02_13.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_13.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_14.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_02_14.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_14.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_21.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_02_21.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_21.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_11.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_02_11.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_11.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_13.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_02_13.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_13.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_14.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_02_14.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_14.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_21.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_02_21.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_21.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_23.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_02_23.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_23.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_24.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_02_24.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_24.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n</table><br>\r\n\r\n";
@@ -806,14 +806,12 @@ namespace ZenneLio {
 
                     str_Header = txb_GbxTab02_03_41.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n\r\n" + "【" + str_Header + "】";
-                    // This section reads the values from the device-3 boxes but labels them with
-                    // the device-2 captions.
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_11.Text)) + lbl_GbxTab02_02_Sub_11.Text + " " + lbl_GbxTab02_02_11.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_13.Text)) + lbl_GbxTab02_02_Sub_13.Text + " " + lbl_GbxTab02_02_13.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_14.Text)) + lbl_GbxTab02_02_Sub_14.Text + " " + lbl_GbxTab02_02_14.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_21.Text)) + lbl_GbxTab02_02_Sub_21.Text + " " + lbl_GbxTab02_02_21.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_23.Text)) + lbl_GbxTab02_02_Sub_23.Text + " " + lbl_GbxTab02_02_23.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_24.Text)) + lbl_GbxTab02_02_Sub_24.Text + " " + lbl_GbxTab02_02_24.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_03_11.Text)) + lbl_GbxTab02_03_Sub_11.Text + " " + lbl_GbxTab02_03_11.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_03_13.Text)) + lbl_GbxTab02_03_Sub_13.Text + " " + lbl_GbxTab02_03_13.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_03_14.Text)) + lbl_GbxTab02_03_Sub_14.Text + " " + lbl_GbxTab02_03_14.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_03_21.Text)) + lbl_GbxTab02_03_Sub_21.Text + " " + lbl_GbxTab02_03_21.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_23.Text)) + lbl_GbxTab02_03_Sub_23.Text + " " + lbl_GbxTab02_03_23.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_03_24.Text)) + lbl_GbxTab02_03_Sub_24.Text + " " + lbl_GbxTab02_03_24.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + "［備考］";
                     if (string.IsNullOrEmpty(txb_GbxTab02_03_42.Text)) {
                         //なにもしない
@@ -833,12 +831,12 @@ namespace ZenneLio {
 
                     txb_HTML.Text = txb_HTML.Text + "<a name=\"ssct\"></a>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<h2>" + str_Header + "</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_11.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_11.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_11.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_13.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_13.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_13.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_14.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_14.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_14.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_21.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_21.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_21.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_23.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_23.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_23.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_02_24.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_24.Text) + "</td><td>" + lbl_GbxTab02_02_Sub_24.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_03_11.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_03_11.Text) + "</td><td>" + lbl_GbxTab02_03_Sub_11.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_03_13.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_03_13.Text) + "</td><td>" + lbl_GbxTab02_03_Sub_13.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_03_14.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_03_14.Text) + "</td><td>" + lbl_GbxTab02_03_Sub_14.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_03_21.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_03_21.Text) + "</td><td>" + lbl_GbxTab02_03_Sub_21.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_03_23.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_23.Text) + "</td><td>" + lbl_GbxTab02_03_Sub_23.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_03_24.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_03_24.Text) + "</td><td>" + lbl_GbxTab02_03_Sub_24.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n</table><br>\r\n\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n" + "［備考］<br>\r\n";
                     if (string.IsNullOrEmpty(txb_GbxTab02_03_42.Text)) {
@@ -867,7 +865,7 @@ namespace ZenneLio {
 
                     str_Header = txb_GbxTab02_07_41.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n\r\n" + "【" + str_Header + "】";
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_07_14.Text)) + lbl_GbxTab02_07_Sub_14.Text + " " + lbl_GbxTab02_07_14.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_07_14.Text)) + lbl_GbxTab02_07_Sub_14.Text + " " + lbl_GbxTab02_07_14.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_07_23.Text)) + lbl_GbxTab02_07_Sub_23.Text + " " + lbl_GbxTab02_07_23.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_07_24.Text)) + lbl_GbxTab02_07_Sub_24.Text + " " + lbl_GbxTab02_07_24.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + "［備考］";
@@ -889,7 +887,7 @@ namespace ZenneLio {
 
                     txb_HTML.Text = txb_HTML.Text + "<a name=\"seld\"></a>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<h2>" + str_Header + "</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_07_14.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_07_14.Text) + "</td><td>" + lbl_GbxTab02_07_Sub_14.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_07_14.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_07_14.Text) + "</td><td>" + lbl_GbxTab02_07_Sub_14.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_07_23.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_07_23.Text) + "</td><td>" + lbl_GbxTab02_07_Sub_23.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_07_24.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_07_24.Text) + "</td><td>" + lbl_GbxTab02_07_Sub_24.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n</table><br>\r\n\r\n";
@@ -920,12 +918,12 @@ namespace ZenneLio {
                     int_Page_Break += 1;
                     str_Header = txb_GbxTab02_04_41.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n\r\n" + "【" + str_Header + "】";
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_04_11.Text)) + lbl_GbxTab02_04_Sub_11.Text + " " + lbl_GbxTab02_04_11.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_04_13.Text)) + lbl_GbxTab02_04_Sub_13.Text + " " + lbl_GbxTab02_04_13.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_04_14.Text)) + lbl_GbxTab02_04_Sub_14.Text + " " + lbl_GbxTab02_04_14.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_04_11.Text)) + lbl_GbxTab02_04_Sub_11.Text + " " + lbl_GbxTab02_04_11.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_04_13.Text)) + lbl_GbxTab02_04_Sub_13.Text + " " + lbl_GbxTab02_04_13.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_04_14.Text)) + lbl_GbxTab02_04_Sub_14.Text + " " + lbl_GbxTab02_04_14.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_04_21.Text)) + lbl_GbxTab02_04_Sub_21.Text + " " + lbl_GbxTab02_04_21.Text;
-                    // This value is parsed as double, so a decimal entry is accepted here, unlike
-                    // the int.Parse fields around it.
+                    // This value is parsed as double, as the simulation reads it, so a decimal
+                    // entry is accepted here.
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_04_22.Text)) + lbl_GbxTab02_04_Sub_22.Text + " " + lbl_GbxTab02_04_22.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + "［備考］";
 
@@ -957,9 +955,9 @@ namespace ZenneLio {
 
                     txb_HTML.Text = txb_HTML.Text + "<a name=\"sgen\"></a>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<h2>" + str_Header + "</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_11.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_04_11.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_11.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_13.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_04_13.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_13.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_14.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_04_14.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_14.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_11.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_04_11.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_11.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_13.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_04_13.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_13.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_14.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_04_14.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_14.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_21.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_04_21.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_21.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_04_22.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_04_22.Text) + "</td><td>" + lbl_GbxTab02_04_Sub_22.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n</table><br>\r\n\r\n";
@@ -1000,11 +998,11 @@ namespace ZenneLio {
                     int_Page_Break += 1;
                     str_Header = txb_GbxTab02_05_41.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n\r\n" + "【" + str_Header + "】";
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_05_11.Text)) + lbl_GbxTab02_05_Sub_11.Text + " " + lbl_GbxTab02_05_11.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_05_13.Text)) + lbl_GbxTab02_05_Sub_13.Text + " " + lbl_GbxTab02_05_13.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_05_14.Text)) + lbl_GbxTab02_05_Sub_14.Text + " " + lbl_GbxTab02_05_14.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_05_21.Text)) + lbl_GbxTab02_05_Sub_21.Text + " " + lbl_GbxTab02_05_21.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_05_23.Text)) + lbl_GbxTab02_05_Sub_23.Text + " " + lbl_GbxTab02_05_23.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_05_11.Text)) + lbl_GbxTab02_05_Sub_11.Text + " " + lbl_GbxTab02_05_11.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_05_13.Text)) + lbl_GbxTab02_05_Sub_13.Text + " " + lbl_GbxTab02_05_13.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_05_14.Text)) + lbl_GbxTab02_05_Sub_14.Text + " " + lbl_GbxTab02_05_14.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_05_21.Text)) + lbl_GbxTab02_05_Sub_21.Text + " " + lbl_GbxTab02_05_21.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_05_23.Text)) + lbl_GbxTab02_05_Sub_23.Text + " " + lbl_GbxTab02_05_23.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_05_24.Text)) + lbl_GbxTab02_05_Sub_24.Text + " " + lbl_GbxTab02_05_24.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + "［備考］";
                     // The two combo-box selections always print under the remarks heading, even
@@ -1029,11 +1027,11 @@ namespace ZenneLio {
 
                     txb_HTML.Text = txb_HTML.Text + "<a name=\"snmb\"></a>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<h2>" + str_Header + "</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_11.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_05_11.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_11.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_13.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_05_13.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_13.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_14.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_05_14.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_14.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_21.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_05_21.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_21.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_23.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_05_23.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_23.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_11.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_05_11.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_11.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_13.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_05_13.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_13.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_14.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_05_14.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_14.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_21.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_05_21.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_21.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_23.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_05_23.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_23.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_05_24.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_05_24.Text) + "</td><td>" + lbl_GbxTab02_05_Sub_24.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n</table><br>\r\n\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n" + "［備考］<br>\r\n";
@@ -1065,11 +1063,11 @@ namespace ZenneLio {
                     int_Page_Break += 1;
                     str_Header = txb_GbxTab02_06_41.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n\r\n" + "【" + str_Header + "】";
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_06_11.Text)) + lbl_GbxTab02_06_Sub_11.Text + " " + lbl_GbxTab02_06_11.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_06_13.Text)) + lbl_GbxTab02_06_Sub_13.Text + " " + lbl_GbxTab02_06_13.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_06_14.Text)) + lbl_GbxTab02_06_Sub_14.Text + " " + lbl_GbxTab02_06_14.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_06_21.Text)) + lbl_GbxTab02_06_Sub_21.Text + " " + lbl_GbxTab02_06_21.Text;
-                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_06_23.Text)) + lbl_GbxTab02_06_Sub_23.Text + " " + lbl_GbxTab02_06_23.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_06_11.Text)) + lbl_GbxTab02_06_Sub_11.Text + " " + lbl_GbxTab02_06_11.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_06_13.Text)) + lbl_GbxTab02_06_Sub_13.Text + " " + lbl_GbxTab02_06_13.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_06_14.Text)) + lbl_GbxTab02_06_Sub_14.Text + " " + lbl_GbxTab02_06_14.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_06_21.Text)) + lbl_GbxTab02_06_Sub_21.Text + " " + lbl_GbxTab02_06_21.Text;
+                    txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", double.Parse(txb_GbxTab02_06_23.Text)) + lbl_GbxTab02_06_Sub_23.Text + " " + lbl_GbxTab02_06_23.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", int.Parse(txb_GbxTab02_06_24.Text)) + lbl_GbxTab02_06_Sub_24.Text + " " + lbl_GbxTab02_06_24.Text;
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + "［備考］";
                     txb_Summary.Text = txb_Summary.Text + "\r\n" + lbl_GbxTab02_06_31.Text + ": " + cmb_GbxTab02_06_01.Text;
@@ -1093,11 +1091,11 @@ namespace ZenneLio {
                     txb_HTML.Text = txb_HTML.Text + "<a name=\"sspb\"></a>\r\n";
 
                     txb_HTML.Text = txb_HTML.Text + "<h2>" + str_Header + "</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_11.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_06_11.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_11.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_13.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_06_13.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_13.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_14.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_06_14.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_14.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_21.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_06_21.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_21.Text + "</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_23.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_06_23.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_23.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_11.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_06_11.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_11.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_13.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_06_13.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_13.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_14.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_06_14.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_14.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_21.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_06_21.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_21.Text + "</td></tr>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_23.Text + "</td><td align=\"right\">" + double.Parse(txb_GbxTab02_06_23.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_23.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + lbl_GbxTab02_06_24.Text + "</td><td align=\"right\">" + int.Parse(txb_GbxTab02_06_24.Text) + "</td><td>" + lbl_GbxTab02_06_Sub_24.Text + "</td></tr>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n</table><br>\r\n\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n［備考］<br>\r\n";

@@ -50,16 +50,16 @@ namespace ZenneLio
                 };
 
                 // もし SaveFileDialogで保存なしでフォルダ指定をするとからの（拡張子なしの）ファイルが出来てしまうので、初期名についてはフルパスで指定しておく。
-                saveFileDialog_TXT_File_Path.FileName = System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + str_Unique_Name;
+                saveFileDialog_TXT_File_Path.FileName = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop), str_Unique_Name);
 
                 //対象フォルダ名
-                string str_Parent_Folder_Name = (Path.GetDirectoryName(saveFileDialog_TXT_File_Path.FileName) + @"\" + str_Unique_Name);
+                string str_Parent_Folder_Name = Path.Combine(Path.GetDirectoryName(saveFileDialog_TXT_File_Path.FileName), str_Unique_Name);
                 // Example: order 3 at 09:30:15 gives Desktop\yyMMdd_093015_ZenneLio_BlkOutSim_03
                 // as the parent folder, and the images go into the child folder named by
                 // str_Childs_Folder_Name. D2 pads to at least two digits, so an order of 100 or
                 // more gives three digits. Because the name includes seconds, two exports in the
                 // same second share one folder, and their files overwrite each other.
-                string str_Folder_Name = str_Parent_Folder_Name + @"\" + str_Childs_Folder_Name;
+                string str_Folder_Name = Path.Combine(str_Parent_Folder_Name, str_Childs_Folder_Name);
 
                 //対象フォルダがあるかを発見もし無ければフォルダを作る
                 if (!Directory.Exists(str_Parent_Folder_Name))
@@ -82,7 +82,7 @@ namespace ZenneLio
                     // When int_ExportMode is below 1, the empty parent folder opens in the shell
                     // before any file is written. Files then appear in that window as they are
                     // saved.
-                    System.Diagnostics.Process.Start(str_Parent_Folder_Name);
+                    Program.Open(str_Parent_Folder_Name);
                 }
 
                 // The tab control must be visible for DrawToBitmap to paint its pages into the
@@ -97,14 +97,14 @@ namespace ZenneLio
                 // handle is released before the next one is allocated.
                 Bitmap bmp_CaptureForm = new Bitmap(this.Width, this.Height);
                 this.DrawToBitmap(bmp_CaptureForm, new Rectangle(0, 0, this.Width, this.Height));
-                bmp_CaptureForm.Save(str_Folder_Name + @"\" + str_Unique_Name + @"_Setup.png");
+                bmp_CaptureForm.Save(Path.Combine(str_Folder_Name, str_Unique_Name + @"_Setup.png"));
                 bmp_CaptureForm.Dispose();
 
                 // Draw
                 tabControl1.SelectedIndex = 0;
                 bmp_CaptureForm = new Bitmap(this.Width, this.Height);
                 this.DrawToBitmap(bmp_CaptureForm, new Rectangle(0, 0, this.Width, this.Height));
-                bmp_CaptureForm.Save(str_Folder_Name + @"\" + str_Unique_Name + @"_Draw.png");
+                bmp_CaptureForm.Save(Path.Combine(str_Folder_Name, str_Unique_Name + @"_Draw.png"));
                 bmp_CaptureForm.Dispose();
 
                 // The tab control is hidden again from here until the finally block, which shows
@@ -113,15 +113,15 @@ namespace ZenneLio
 
                 // 張り付けたプロジェクトのリソースからbitmap化して保存
                 bmp_CaptureForm = new Bitmap(Resources.Logo_ZenneLio_Sqr_960, 160, 160);
-                bmp_CaptureForm.Save(str_Folder_Name + @"\Logo_ZenneLio_Sqr.png");
+                bmp_CaptureForm.Save(Path.Combine(str_Folder_Name, @"Logo_ZenneLio_Sqr.png"));
                 bmp_CaptureForm = new Bitmap(Resources.Logo_ZenneLio_Long_W960, 160, 60);
-                bmp_CaptureForm.Save(str_Folder_Name + @"\Logo_ZenneLio_Long.png");
+                bmp_CaptureForm.Save(Path.Combine(str_Folder_Name, @"Logo_ZenneLio_Long.png"));
 
                 // 張り付けたプロジェクトのリソースからbitmap化して保存
                 bmp_CaptureForm = new Bitmap(Resources.Logo_NES_Sqr_960, 160, 160);
-                bmp_CaptureForm.Save(str_Folder_Name + @"\Logo_BRIRAVAN_Sqr.png");
+                bmp_CaptureForm.Save(Path.Combine(str_Folder_Name, @"Logo_BRIRAVAN_Sqr.png"));
                 bmp_CaptureForm = new Bitmap(Resources.Logo_NES_Long_W960, 160, 60);
-                bmp_CaptureForm.Save(str_Folder_Name + @"\Logo_BRIRAVAN_Long.png");
+                bmp_CaptureForm.Save(Path.Combine(str_Folder_Name, @"Logo_BRIRAVAN_Long.png"));
 
                 // 画像保存が出来ないから、
                 await Task.Delay(10);
@@ -845,7 +845,7 @@ namespace ZenneLio
                 file_HTML_write.Close();
 
                 // Opens index.html with the shell's default handler for .html files.
-                System.Diagnostics.Process.Start(str_Parent_Folder_Name + @"\index.html");
+                Program.Open(Path.Combine(str_Parent_Folder_Name, "index.html"));
             }
             finally
             {

@@ -246,7 +246,7 @@ namespace ZenneLio
                 sw.Close();
                 // Process.Start hands the report to the shell, which opens it with the default
                 // HTML handler.
-                Process.Start(str_Folder_Name + "\\" + "ZenneLio.html");
+                Program.Open(Path.Combine(str_Folder_Name, "ZenneLio.html"));
             }
             catch (Exception eFile)
             {

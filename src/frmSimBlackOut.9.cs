@@ -295,7 +295,8 @@ namespace ZenneLio
                         _reply = Convert.ToString(ceTable.Rows[18][0].ToString()); // Seal:電化製品：Use or Not
                         if (_reply == "使う")
                         {
-                            // Nothing to do;
+                            // Text_All_Clear_Tab02 unticks the appliances, so "使う" ticks them again.
+                            chx_GbxTab02_07_Use.Checked = true;
                         }
                         else if (_reply == "不使用")
                         {

@@ -84,7 +84,7 @@ namespace ZenneLio
                 dtRow[4] = DateTime.Now.ToString("yyMMddHHmmss");
                 dtRow[5] = txb_GbxTab02_10_11.Text;
                 dtRow[6] = txb_GbxTab02_10_12.Text;
-                dtRow[7] = (int_Result_Operation_BagValMask / int_Result_TotalTimeSpan);
+                dtRow[7] = ((double)int_Result_Operation_BagValMask / int_Result_TotalTimeSpan);
                 dtRow[8] = cmb_GbxTab02_10_01.Text;
                 //Tab02-01
                 dtRow[10] = txb_GbxTab02_01_11.Text;

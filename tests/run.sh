@@ -7,6 +7,7 @@ cd "$root"
 dotnet build tests/ZenneLio.Tests.csproj -v q -nologo "$@" || exit 1
 bash scripts/servers.sh start || exit 1
 trap 'bash "$root/scripts/servers.sh" stop' EXIT
+export BROWSER=true   # xdg-open hands what the program opens to a no-op during tests
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/bin/Debug/net48
 MONO_IOMAP=all timeout 3000 xvfb-run -a -s "-screen 0 1280x1024x24" \
