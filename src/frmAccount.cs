@@ -703,7 +703,7 @@ namespace ZenneLio
                 }
                 else if (cmbFunction.Text == "[展開]バックアップファイル群(OPEN)")
                 {
-                    System.Diagnostics.Process.Start(str_Path_BackUp);
+                    Program.Open(str_Path_BackUp);
                 }
                 else if (cmbFunction.Text == "[削除]AmpiTaデータファイル群一斉削除")
                 {
@@ -717,9 +717,9 @@ namespace ZenneLio
                 {
                     if (System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable())
                     {
-                        System.Diagnostics.Process.Start(Resources.str_Basic_URL_ZenneLio_Jp);
-                        System.Diagnostics.Process.Start("https://www.partner-site-one.example");
-                        System.Diagnostics.Process.Start("https://www.partner-site-two.example");
+                        Program.Open(Resources.str_Basic_URL_ZenneLio_Jp);
+                        Program.Open("https://www.partner-site-one.example");
+                        Program.Open("https://www.partner-site-two.example");
                     }
                     else
                     {
@@ -731,7 +731,7 @@ namespace ZenneLio
                     DialogResult dr = MessageBox.Show("\u3000QRコードが無料作成できる外部サイトをご紹介します。当方とは一切関係のないサイトです。QRコードはこのサイトで作成しなくても何ら問題ありません。\n" + "\u3000QRコードを事前に配っておくことで、安否確認・参集確認の入力画面へたどり着きやすくなります。\n\n" + "\u3000サイトを開いてもよろしいですか？", Resources.str_Message_Box_Title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                     if (dr == DialogResult.Yes)
                     {
-                        System.Diagnostics.Process.Start("https://qr.quel.jp");
+                        Program.Open("https://qr.quel.jp");
                     }
 
                 }
@@ -1331,7 +1331,7 @@ namespace ZenneLio
         {
             //①開始処理
             txb_ProcDisplay.Text = DateTime.Now.ToString() + " Prepare to delete a group of data files.\r\n" + "ZenneLio data folder:\r\n" + str_Path_Output + "\r\n" + txb_ProcDisplay.Text;
-            System.Diagnostics.Process.Start(str_Path_Output);
+            Program.Open(str_Path_Output);
 
             try
             {
