@@ -2,10 +2,12 @@
 # Starts or stops the servers that the mail and FTP jobs talk to, all on 127.0.0.1:
 #   SMTP (aiosmtpd, AUTH)  port 2525   POP3 (dovecot) port 1110   FTP (pyftpdlib) port 2121
 # One user and password for all: zennelio / zennelio-pass. Mail lands in $ZL_SERVERS/Maildir,
-# the FTP root is $ZL_SERVERS/ftp. Usage: scripts/servers.sh start|stop
+# the FTP root is $ZL_SERVERS/ftp. LINE Notify stand-in (stubs/line_notify.py) port 8089, accepting $LINE_TOKEN;
+# what it accepts is appended to $ZL_SERVERS/line_notify.jsonl. Usage: scripts/servers.sh start|stop
 set -eu
 D=${ZL_SERVERS:-/tmp/zennelio-servers}
 USER_NAME=zennelio PASS=zennelio-pass
+LINE_TOKEN=ZenneLioLineNotifyTestToken0123456789abcdef
 here=$(cd "$(dirname "$0")" && pwd)
 stop() {
   for p in "$D"/*.pid; do
@@ -61,7 +63,9 @@ CONF
   echo $! > "$D/smtpd.pid"
   /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$D/ftp" -u "$USER_NAME" -P "$PASS" > "$D/ftpd.log" 2>&1 &
   echo $! > "$D/ftpd.pid"
-  for port in 2525 1110 2121; do
+  /usr/bin/python3 "$here/../stubs/line_notify.py" 8089 "$D/line_notify.jsonl" "$LINE_TOKEN" > "$D/line_notify.log" 2>&1 &
+  echo $! > "$D/line_notify.pid"
+  for port in 2525 1110 2121 8089; do
     for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
   done
   echo "servers started in $D"

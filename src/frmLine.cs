@@ -788,7 +788,7 @@ namespace ZenneLio
             {
                 string token = strLineToken;                         //設定画面で保存されたトークン
                 string strMsg = this.txb_Talk.Text;
-                string LINE_url = "https://notify-api.line.me/api/notify";
+                string LINE_url = System.Configuration.ConfigurationManager.AppSettings["LINE_Notify_URL"];
 
                 Encoding enc = Encoding.UTF8;
                 string payload = "message=" + System.Web.HttpUtility.UrlEncode(strMsg, enc);	// メッセージ生成
@@ -934,7 +934,7 @@ namespace ZenneLio
             else
             {
                 System.IO.StreamWriter CSV_file_Create = new System.IO.StreamWriter(CSVaccountFilePath, false, System.Text.Encoding.UTF8);
-                CSV_file_Create.WriteLine("");
+                CSV_file_Create.Write("");
                 CSV_file_Create.Close();
                 return; //① パスが設定されておらずファイル探せない事態を防止する。中止させる処理。
             }

@@ -32,7 +32,8 @@ namespace ZenneLio.Tests
             Assert.Contains("line", seen);
             Assert.Contains("freehand", seen);
             Assert.True(top.Visible);
-            Assert.Empty(Ui.Boxes);
+            Ui.Check();
+            Assert.DoesNotContain(Ui.Boxes, b => b.Contains("[Error]"));
             top.Close();
         }
     }

@@ -60,7 +60,9 @@ namespace ZenneLio.Tests
 
         static void Watch()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            // Message boxes first; a form's action waits while a box is open (Mono shows a form
+            // during its Load, where a box may still be up).
+            foreach (Form f in Application.OpenForms.Cast<Form>().OrderBy(x => x.GetType() != boxType).ToList())
             {
                 if (!f.Visible || handled.Contains(f)) continue;
                 if (f.GetType() == boxType)
@@ -75,6 +77,7 @@ namespace ZenneLio.Tests
                     button.PerformClick();
                     continue;
                 }
+                if (Application.OpenForms.Cast<Form>().Any(x => x.Visible && x.GetType() == boxType)) continue;
                 var i = actions.FindIndex(a => a.Key.IsInstanceOfType(f));
                 if (i < 0) continue;
                 var act = actions[i].Value;
