@@ -18,8 +18,8 @@ namespace ZenneLio
         public string str_FTP_InitialFolder { get; set; }
         public string str_FTP_ID { get; set; }
         public string str_FTP_Password { get; set; }
-        public int int_FTP_Ascii { get; set; }
-        public int int_FTP_PASV { get; set; }
+        public int int_FTP_Ascii { get; set; } = 1;
+        public int int_FTP_PASV { get; set; } = 1;
 
         private void InitializeComponent()
         {

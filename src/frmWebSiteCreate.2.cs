@@ -604,7 +604,7 @@ namespace ZenneLio
                 System.Windows.Forms.MessageBox.Show(Properties.Resources.str_Message_File_has_been_Save + "\r\n" + Properties.Resources.str_Text_File_save_Path + "\r\n" + var_TextFile_Path, Properties.Resources.str_Message_Box_Title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 
                 // Opens the folder holding the saved file in Windows Explorer.
-                System.Diagnostics.Process.Start(System.IO.Path.GetDirectoryName(var_TextFile_Path));
+                Program.Open(System.IO.Path.GetDirectoryName(var_TextFile_Path));
             }
             // エラー終了
             catch (Exception er)

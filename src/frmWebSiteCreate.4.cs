@@ -1212,7 +1212,7 @@ namespace ZenneLio
 					MessageBoxIcon.Information );
 
 				// Opens the output folder in Explorer once both pages have been handled.
-				System.Diagnostics.Process.Start( FolderName );
+				Program.Open( FolderName );
 			}
 			catch ( Exception ex )
 			{

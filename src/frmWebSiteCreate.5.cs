@@ -451,7 +451,7 @@ namespace ZenneLio
         /// </summary>
         private void btn_D04_01_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(txb_D04_01.Text);
+            Program.Open(txb_D04_01.Text);
         }
 
         private void txb_D04_01_Leave(object sender, EventArgs e)

@@ -356,7 +356,7 @@ namespace ZenneLio
                     + string.Format("{0}", TimeSpan01.Milliseconds) + Properties.Resources.str_Text_Time_Millisecond
                     + " (" + TimeSpan01.ToString() + ")\r\n" + txb_ProcDisplay.Text;
                 MessageBox.Show("　個人用ウェブページを保存しました。\n\n　作成されたフォルダをご確認ください。\n\n　ここで作成したファイル類は特殊です。ウェブページ自体はWindowsの『メモ帳』でも編集可能ですが、記述を誤るとウェブ上で動作しません。非常事態に直面する前の平時に動作確認を済ませておくことをお勧めします。\n\n\n保存先フォルダ名：\n\n" + strFolderNamePre, Properties.Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                System.Diagnostics.Process.Start(strFolderNamePre);
+                Program.Open(strFolderNamePre);
 
             }
             catch (System.Exception er)
@@ -474,8 +474,8 @@ namespace ZenneLio
                 strSRMHTML.Close();
 
                 MessageBox.Show(Properties.Resources.str_Text_File_HTML_Saigai_Mode + "\r\n\r\n" + Properties.Resources.str_Text_File_HTML_WebFile_NoCode_Create + "\r\n\r\n\r\n" + Properties.Resources.str_Message_Process_Finish + "\r\n\r\n\r\n" + Properties.Resources.str_Text_File_save_Path + "\r\n" + WebsiteFolder, Properties.Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                System.Diagnostics.Process.Start(strHTMLName);
-                System.Diagnostics.Process.Start(WebsiteFolder);
+                Program.Open(strHTMLName);
+                Program.Open(WebsiteFolder);
 
             }
             catch (System.Exception err)

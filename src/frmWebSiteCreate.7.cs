@@ -381,7 +381,7 @@ namespace ZenneLio
                     // 親ディレクトリの抽出 light版　
 
                     // 対象ディレクトリのみ抽出したものから入力値を引いて(文字数)ディレクトリ一覧からの比較用のディレクトリを作る。
-                    if (strFTP_Upload_DirectoryPath_Temp.Contains(@"\") == true)
+                    if (strFTP_Upload_DirectoryPath_Temp.Contains(Path.DirectorySeparatorChar.ToString()) == true)
                     {
                         Console.WriteLine("親ディレクトリ抽出中 ... " + strFTP_Upload_DirectoryPath_Temp);
 
@@ -468,12 +468,10 @@ namespace ZenneLio
                         Console.WriteLine("参照先　" + strTempText);
                         Console.WriteLine("参照元　" + strFTP_Upload_DirectoryPath_Temp);
 
-                        // This is an exact, case-sensitive string match against each NLST line. If
-                        // the server's listing returns names in another form, such as bare names
-                        // under a subfolder or with a prefix, the folder is treated as missing and
-                        // MakeDirectory is sent again. The server may then reject it as already
-                        // existing, which ends the whole upload in the catch below.
-                        if (strTempText == strFTP_Upload_DirectoryPath_Temp)
+                        // This is an exact, case-sensitive string match against each NLST line.
+                        // Servers list a subfolder's entries either with the parent path (e.g.
+                        // "img/icons") or bare ("icons"), so either form counts as existing.
+                        if (strTempText == strFTP_Upload_DirectoryPath_Temp || strTempText == strTempDirectory)
                         {
                                 intCheckDigit = 1;
                         }

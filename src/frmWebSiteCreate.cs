@@ -115,6 +115,10 @@ namespace ZenneLio
 
                 await ComboBox_Setup();
                 await StartView();
+                intSaveCode = 1;
+                if (File.Exists(str_Path_Settings + "\\" + str_FileName_WebForm_Tab1)) WebForm_Read_and_Write();
+                intSaveCode = 2;
+                if (File.Exists(str_Path_Settings + "\\" + str_FileName_WebForm_Tab2)) WebForm_Read_and_Write();
                 Tool_Tip_Setup();
                 await Task.Delay(10);
                 TabControl.SelectedIndex = 0;
