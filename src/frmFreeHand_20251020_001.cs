@@ -104,6 +104,11 @@ namespace ZenneLio
 
             str_Header_TextFilePath = str_Path_Settings + "\\" + str_FileName_WebForm_Tab1;
 
+            // The saved list lives in the output folder under fixed file names, so each output
+            // folder holds at most one saved list.
+            strPath_XML_Manual_Input_XML_File = str_Path_Output + "\\" + str_XML_Manual_Input_XML;
+            strPath_XML_Manual_Input_Schema_File = str_Path_Output + "\\" + str_XML_Manual_Input_Schema;
+
             if(System.IO.File.Exists(str_Header_TextFilePath))
             {
                 // OK
@@ -121,10 +126,6 @@ namespace ZenneLio
 
             await WebForm_Title_Setup();
 
-            // The saved list lives in the output folder under fixed file names, so each output
-            // folder holds at most one saved list.
-            strPath_XML_Manual_Input_XML_File = str_Path_Output + "\\" + str_XML_Manual_Input_XML;
-            strPath_XML_Manual_Input_Schema_File = str_Path_Output + "\\" + str_XML_Manual_Input_Schema;
             // FormClosing writes both files together. The saved list is restored only when both
             // are present; otherwise a new empty table is built from the current titles.
             if (System.IO.File.Exists(strPath_XML_Manual_Input_XML_File) && System.IO.File.Exists(strPath_XML_Manual_Input_Schema_File))   // XML添付記録ファイルがあれば
@@ -563,7 +564,9 @@ namespace ZenneLio
                             // Counts the position within the record so that the header fields 0 to
                             // 4 are skipped when choices are collected.
                             intWords = 0;
-                            string strInputLabelWord = str_HeaderText[0];
+                            // The website screen writes "000000" + carry-over flag + input type;
+                            // the type (digit 7) is the code compared below.
+                            string strInputLabelWord = str_HeaderText[0].PadLeft(8, '0').Substring(7, 1);
                             switch (intRound)
                             {
                                 case 0:  // 01つまり列名
@@ -2037,9 +2040,9 @@ namespace ZenneLio
                 return;
             }
 
-            // The grid is bound to the table, so removing the grid row also deletes the row
-            // underneath.
-            dataGridView1.Rows.RemoveAt(dataGridView1.CurrentCell.RowIndex);
+            // The row is removed from the table under the grid, and the bound grid follows; Mono's
+            // Rows.RemoveAt on a bound grid drops a grid row but leaves the table as it was.
+            dataTable_Manual_Input_List.Rows.Remove(((System.Data.DataRowView)dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].DataBoundItem).Row);
 
             txb_ProcDisplay.Text = DateTime.Now + " " + ZenneLio.Properties.Resources.str_Message_Delete_1_removed + "\t" + ZenneLio.Properties.Resources.str_Text_Number_of_items_to_list + "\t" + dataTable_Manual_Input_List.Rows.Count.ToString() + "\r\n" +
                            txb_ProcDisplay.Text;
@@ -2135,8 +2138,9 @@ namespace ZenneLio
                            txb_ProcDisplay.Text;
                     System.Windows.Forms.MessageBox.Show(ZenneLio.Properties.Resources.str_Text_Export_File + ": " + ZenneLio.Properties.Resources.str_Message_Process_Success_1 + "\r\n\r\n" + ZenneLio.Properties.Resources.str_Message_File_has_been_output, ZenneLio.Properties.Resources.str_Message_Box_Title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 
-                    // Opens the output folder in Explorer after the success message.
-                    System.Diagnostics.Process.Start(System.IO.Path.GetDirectoryName(saveFileDialog_CSV_File_Path.FileName));         // エクスプローラで取出フォルダを開く
+                    // Opens the output folder in Explorer after the success message. A backslash left in
+                    // the chosen name by a Windows-style folder path counts as a separator here too.
+                    Program.Open(System.IO.Path.GetDirectoryName(saveFileDialog_CSV_File_Path.FileName.Replace('\\', System.IO.Path.DirectorySeparatorChar)));         // エクスプローラで取出フォルダを開く
                 }
 
                 // 例外
