@@ -94,8 +94,9 @@ namespace ZenneLio.Tests
             string dir = Ui.TempDir("manual"), opened = Path.Combine(dir, "opened.txt"), browser = Path.Combine(dir, "browser.sh");
             File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
             System.Diagnostics.Process.Start("chmod", "+x " + browser).WaitForExit();
-            string old = Environment.GetEnvironmentVariable("BROWSER");
+            string old = Environment.GetEnvironmentVariable("BROWSER"), oldData = Environment.GetEnvironmentVariable("XDG_DATA_DIRS");
             Environment.SetEnvironmentVariable("BROWSER", browser);   // xdg-open hands the URL to it; nothing leaves the machine
+            Environment.SetEnvironmentVariable("XDG_DATA_DIRS", dir); // and finds no installed browser before it
             try
             {
                 OnVersion(f =>
@@ -104,7 +105,7 @@ namespace ZenneLio.Tests
                     Assert.True(Ui.Pump(() => File.Exists(opened) && File.ReadAllText(opened).Length > 0, 10000), "opener called");
                 });
             }
-            finally { Environment.SetEnvironmentVariable("BROWSER", old); }
+            finally { Environment.SetEnvironmentVariable("BROWSER", old); Environment.SetEnvironmentVariable("XDG_DATA_DIRS", oldData); }
             Assert.Equal("https://www.project.example/manual/", File.ReadAllText(opened).Trim());
             Assert.Empty(Ui.Boxes);
         }
