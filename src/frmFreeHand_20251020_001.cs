@@ -457,15 +457,13 @@ namespace ZenneLio
         {
             str_Header_TextFilePath = str_Path_Settings + "\\" + str_FileName_WebForm_Tab1;
 
-            // The title boxes are refilled before the check below, so they change even when the
-            // table is left as it is.
-            await WebForm_Title_Setup();
-
             if (dataTable_Manual_Input_List.Rows.Count > 0)     // もし送信待ち内容があったら
             {
                 System.Windows.Forms.MessageBox.Show("\u3000送信待ちリストにデータがある状態でこの処理はできません。", ZenneLio.Properties.Resources.str_Message_Box_Title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 return;
             }
+
+            await WebForm_Title_Setup();
 
             // Runs after the titles are loaded, for the same reason as in the custom import.
             await XML_Schema_Setup();

@@ -201,7 +201,7 @@ namespace ZenneLio
                             for (int_ExportMode = 0; int_ExportMode < cmb_GbxTab02_10_01.Items.Count; int_ExportMode++)
                             {
                                 cmb_GbxTab02_10_01.SelectedIndex = int_ExportMode;
-                                await Database_Create();
+                                if (!await Database_Create()) { return; }
                                 await Chart_Graphing();
                                 await Create_Summary();
                                 await ScreenCapture_Simulator();
@@ -266,7 +266,7 @@ namespace ZenneLio
                             // A single run uses the supply order that is currently selected, with
                             // export mode 0.
                             int_ExportMode = 0;
-                            await Database_Create();
+                            if (!await Database_Create()) { return; }
                             await Chart_Graphing();
                             await Create_Summary();
                             await ScreenCapture_Simulator();
@@ -282,7 +282,7 @@ namespace ZenneLio
                     break;
 
                 case 2:
-                    await Database_Create();
+                    if (!await Database_Create()) { break; }
                     await Chart_Graphing();
                     await Create_Summary();
                     break;

@@ -9,14 +9,14 @@ namespace ZenneLio
     public partial class frmSimBlackOut : Form
     {
         /// <summary>
-        /// データベース作成：シミュレーション結果をXMLに書き出す
+        /// データベース作成：シミュレーション結果をXMLに書き出す（消費電力が0以下のときは書き出さず false）
         /// </summary>
-        private async Task Database_Create()
+        private async Task<bool> Database_Create()
         {
             // 人工呼吸器が1分当たりに消費する電力を取得
             if (double.TryParse(txb_GbxTab02_01_14.Text, out dbl_EleP_Watt_Use_Respirator)) { }
             if (dbl_EleP_Watt_Use_Respirator <= 0)
-            { MessageBox.Show("　消費電力が『" + txb_GbxTab02_01_14.Text + "』ではシミュレーションができません。", Properties.Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+            { MessageBox.Show("　消費電力が『" + txb_GbxTab02_01_14.Text + "』ではシミュレーションができません。", Properties.Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
 
             Console.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "\tSimulation");
 
@@ -121,7 +121,7 @@ namespace ZenneLio
 
             if (double.TryParse(txb_GbxTab02_01_14.Text, out dbl_EleP_Watt_Use_Respirator)) { }
             if (dbl_EleP_Watt_Use_Respirator <= 0)
-            { MessageBox.Show("　消費電力が『" + txb_GbxTab02_01_14.Text + "』では停電シミュレーションができません。", Properties.Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+            { MessageBox.Show("　消費電力が『" + txb_GbxTab02_01_14.Text + "』では停電シミュレーションができません。", Properties.Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
             if (double.TryParse(txb_GbxTab02_02_14.Text, out dbl_EleP_Watt_Use_HeatHumidi)) { }
             if (double.TryParse(txb_GbxTab02_03_14.Text, out dbl_EleP_Watt_Use_SuctionPmp)) { }
             if (double.TryParse(txb_GbxTab02_04_14.Text, out dbl_EleP_Watt_Out_GeneratorP)) { }
@@ -1303,6 +1303,7 @@ namespace ZenneLio
             dt_SimEng.WriteXml(str_XML_Simulation_Energy_XML_FullPath);
 
             tabControl1.SelectedIndex = 0;
-        } // private async Task Database_Create()
+            return true;
+        } // private async Task<bool> Database_Create()
     }
 }

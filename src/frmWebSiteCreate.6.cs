@@ -109,8 +109,8 @@ namespace ZenneLio
                                 //Key数値を読み取り、ファイル名の重複を避ける
                                 if (HTML_FileName_Statement.ContainsKey(str_FileName_HTML))
                                 {
-                                    int_Dict_Temp_Count = HTML_FileName_Statement[(str_FileName_HTML)];
-                                    HTML_FileName_Statement[(str_FileName_HTML)] = int_Dict_Temp_Count + 1;
+                                    int_Dict_Temp_Count = HTML_FileName_Statement[(str_FileName_HTML)] + 1;
+                                    HTML_FileName_Statement[(str_FileName_HTML)] = int_Dict_Temp_Count;
                                 }
                                 else
                                 {

@@ -93,13 +93,15 @@ namespace ZenneLio
                 txb_WebAccount_Host.Text = "";
                 txb_WebAccount_Folder.Text = "";
                 // The Ascii and PASV boxes are reset to checked, which means binary transfer and
-                // passive mode. The DataShare boxes are left untouched.
+                // passive mode.
                 chb_WebAccount_Ascii.Checked = true;
                 chb_WebAccount_PASV.Checked = true;
                 txb_PostSite_WebFolder.Text = "";
                 txb_PostSite_Directory.Text = "";
                 txb_OfficialSite_WebFolder.Text = "";
                 txb_OfficialSite_Directory.Text = "";
+                txb_DataShare_WebFolder.Text = "";
+                txb_DataShare_Directory.Text = "";
             }
         }
 
@@ -120,14 +122,15 @@ namespace ZenneLio
 
             // FTP設定
             string ftpInitialFolderPass = "ftp://" + txb_WebAccount_Host.Text + "/" + txb_WebAccount_Folder.Text;
-            // The Uri constructor throws if the host box is empty or invalid. This line sits
-            // outside the try, so such an exception is not caught by this handler.
-            Uri url_ftpInitialFolder = new Uri(ftpInitialFolderPass);
-
-            this.txb_ProcDisplay.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + Properties.Resources.str_Text_Server_Connection_Test + ":\t" + Properties.Resources.str_Text_Start + "\r\n" + url_ftpInitialFolder.ToString() + "\r\n" + this.txb_ProcDisplay.Text;
 
             try
             {
+                // The Uri constructor throws if the host box is empty or invalid; the catch below
+                // reports it.
+                Uri url_ftpInitialFolder = new Uri(ftpInitialFolderPass);
+
+                this.txb_ProcDisplay.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + Properties.Resources.str_Text_Server_Connection_Test + ":\t" + Properties.Resources.str_Text_Start + "\r\n" + url_ftpInitialFolder.ToString() + "\r\n" + this.txb_ProcDisplay.Text;
+
                 // FTPサーバーを使用するRequestの生成
                 FtpWebRequest ftpReq = (FtpWebRequest)WebRequest.Create(url_ftpInitialFolder);
 

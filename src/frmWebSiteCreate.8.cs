@@ -44,11 +44,9 @@ namespace ZenneLio
             string TargetURL = "ftp://" + txb_WebAccount_Host.Text + "/" + this.txb_WebAccount_Folder.Text + "/" + this.txb_OfficialSite_WebFolder.Text + "/" + SourceFileName;
             // Built from four text fields joined with "/", so an empty folder field gives "//" in
             // the path, and a leading or trailing slash in a field doubles it. A field with
-            // characters not valid in a URI makes this constructor throw outside the try block
-            // below.
-            Uri TargetUri = new Uri(TargetURL);
-
-            Console.WriteLine("URI..." + TargetUri.ToString());
+            // characters not valid in a URI makes the Uri constructor throw inside the try block
+            // below, whose catch reports it.
+            Uri TargetUri;
 
             //ダウンロードファイル名  FolderBrowserDialog にて保存先フォルダを新規作成/選択する。
             string TargetFilePath;
@@ -73,6 +71,10 @@ namespace ZenneLio
 
             try
             { 
+                TargetUri = new Uri(TargetURL);
+
+                Console.WriteLine("URI..." + TargetUri.ToString());
+
                 //FtpWebRequestの作成
                 var req = (FtpWebRequest)WebRequest.Create(TargetUri);
 

@@ -22,6 +22,8 @@ namespace ZenneLio.Tests
         static readonly string[] Safety = { "安否確認", "00000011,,,True,氏名,安否確認対象者氏名", "00000002,,,True,安否,安全・無事,それ以外",
             "00000004,,,False,症状,せき,鼻水,該当なし", "00000001,,,False,連絡先,（任意）電話番号", "00000000,,,False,,", "00000000,,,False,,",
             "00000000,,,False,,", "00000000,,,False,,", "現況をお知らせください。" };
+        static readonly string[] Gather = { "参集", "00000002,,,False,参集,参集済,移動中", "00000011,,,True,所属,（任意）所属", "00000000,,,False,,",
+            "00000000,,,False,,", "00000000,,,False,,", "00000000,,,False,,", "00000000,,,False,,", "00000000,,,False,,", "以下フォームでご連絡ください。" };
 
         static void Template(string path, params string[] lines)
         {
@@ -108,8 +110,7 @@ namespace ZenneLio.Tests
         {
             Clean();
             var other = Path.Combine(Ui.TempDir("f7"), "form.txt");
-            Template(other, "参集", "00000002,,,False,参集,参集済,移動中", "00000011,,,True,所属,（任意）所属", "00000000,,,False,,",
-                "00000000,,,False,,", "00000000,,,False,,", "00000000,,,False,,", "00000000,,,False,,", "00000000,,,False,,", "以下フォームでご連絡ください。");
+            Template(other, Gather);
             Open("f7@localhost", f =>
             {
                 Assert.Equal("［手入力］ 安否確認", Ui.Get<TabPage>(f, "tabPage1").Text);
@@ -130,6 +131,27 @@ namespace ZenneLio.Tests
                 Press(f, "btn_Default_WebForm_Txt_Import");
                 Assert.True(Ui.Pump(() => List(f).Columns[1].ColumnName == "氏名"));
                 Assert.Equal("安否", Title(f, 2));
+            });
+        }
+
+        [Fact]
+        public void The_standard_template_is_not_reloaded_while_an_entry_waits()
+        {
+            Clean();
+            var other = Path.Combine(Ui.TempDir("f7"), "form.txt");
+            Template(other, Gather);
+            Open("f7@localhost", f =>
+            {
+                Choose(other);
+                Press(f, "btn_WebForm_Txt_Import", "OK");
+                Box(f, 2).Text = "総務部";
+                Hold(f, "参集済");
+                Press(f, "btn_Default_WebForm_Txt_Import", "OK");
+                Assert.Equal("\u3000送信待ちリストにデータがある状態でこの処理はできません。", Ui.Boxes.Last());
+                Assert.Equal(new[] { "参集", "所属" }, Enumerable.Range(1, 2).Select(i => Title(f, i)));
+                Assert.Equal(new[] { false, true }, Enumerable.Range(1, 2).Select(i => Must(f, i)));
+                Assert.Equal("参集", List(f).Columns[1].ColumnName);
+                Press(f, "btn_Mail_List_Clear", "Yes");
             });
         }
 

@@ -311,6 +311,27 @@ namespace ZenneLio.Tests
         }
 
         [Fact]
+        public void A_ventilator_of_0_W_stops_simulate_only_the_single_run_and_all_orders()
+        {
+            Ui.Reset();
+            Open((f, output, desk) =>
+            {
+                const string Refusal = "　消費電力が『0』ではシミュレーションができません。";
+                Set(f, "10_11=180", "01_14=0", "12_41=zero case");
+                Function(f, 2);
+                Ui.Get<Button>(f, "btn_tab2_12_01").PerformClick();
+                Ui.Get<Button>(f, "btn_tab2_12_02").PerformClick();
+                Assert.True(Ui.Pump(() => Ui.Boxes.Any(b => b.Contains("処理を終えました。")), 60000), "all run");
+                Ui.Pump(1000);
+                Assert.Equal(new[] { Refusal, Refusal, Refusal }, Ui.Boxes.Take(3));
+                Assert.Contains(" - シミュレーション実施種類 = 0種類", Assert.Single(Ui.Boxes.Skip(3)));
+                Assert.Empty(Directory.GetDirectories(desk));
+                Assert.Equal(0, Grid(f).Rows.Count);
+                Assert.True(Ui.Get<TabControl>(f, "tabControl1").Visible);
+            });
+        }
+
+        [Fact]
         public void Excel_import_fills_the_case_ticks_the_used_appliances_and_logs_the_blank_cells()
         {
             Ui.Reset();

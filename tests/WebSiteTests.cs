@@ -206,11 +206,13 @@ namespace ZenneLio.Tests
             {
                 Tab(w, 4);
                 Account(w);
-                T(w, "txb_PostSite_WebFolder").Text = "post";
+                T(w, "txb_PostSite_WebFolder").Text = T(w, "txb_DataShare_WebFolder").Text = "post";
+                T(w, "txb_DataShare_Directory").Text = local;
                 C<CheckBox>(w, "chb_WebAccount_Ascii").Checked = false;
                 Ui.Answer("Yes");
                 Press(w, "btn_WebAccount_Delete");
-                Assert.Equal("", T(w, "txb_WebAccount_Host").Text + T(w, "txb_WebAccount_User").Text + T(w, "txb_WebAccount_Password").Text + T(w, "txb_PostSite_WebFolder").Text);
+                Assert.Equal("", T(w, "txb_WebAccount_Host").Text + T(w, "txb_WebAccount_User").Text + T(w, "txb_WebAccount_Password").Text + T(w, "txb_PostSite_WebFolder").Text
+                    + T(w, "txb_DataShare_WebFolder").Text + T(w, "txb_DataShare_Directory").Text);
                 Assert.True(C<CheckBox>(w, "chb_WebAccount_Ascii").Checked);
             });
         }
@@ -238,6 +240,24 @@ namespace ZenneLio.Tests
                 Assert.Contains("[Error]", T(w, "txb_ProcDisplay").Text);
             });
             Assert.Contains("530", Ui.Boxes.Single());
+        }
+
+        [Fact]
+        public void With_an_empty_host_the_connection_test_and_the_index_download_report_the_error()
+        {
+            Open(w =>
+            {
+                Tab(w, 4);
+                Ui.Answer("Yes");
+                Press(w, "btn_WebAccount_Delete");
+                Press(w, "btn_WebAccount_Connect");
+                Pick(local);
+                Press(w, "btn_OfficialSite_Download_Index");
+                Assert.Equal(2, T(w, "txb_ProcDisplay").Text.Split(new[] { "Error information ends here" }, StringSplitOptions.None).Length - 1);
+                Assert.True(w.Visible);
+            });
+            Assert.Equal(3, Ui.Boxes.Count);
+            Assert.All(Ui.Boxes.Skip(1), b => Assert.Contains("[Error]", b));
         }
 
         /// <summary>A local site tree with a nested folder.</summary>
@@ -481,6 +501,27 @@ namespace ZenneLio.Tests
             Assert.DoesNotContain("ZenneLio_Var_04", page);
             Assert.Equal(new[] { "https://w8.example/p/yamada_01.html,yamada_01.html,山田太郎,W8固定,営業部,,,,,", "https://w8.example/p/sato_01.html,sato_01.html,佐藤花子,W8固定,総務部,,,,," },
                 File.ReadAllLines(Directory.GetFiles(dir, "*.csv").Single()));
+        }
+
+        [Fact]
+        public void Personal_pages_of_a_repeated_name_are_numbered_in_turn()
+        {
+            var csv = Path.Combine(local, "名簿.csv");
+            File.WriteAllText(csv, "山田太郎,yamada\r\n山田花子,yamada\r\n", Encoding.GetEncoding("shift_jis"));
+            Open(w =>
+            {
+                Tab(w, 3);
+                T(w, "txb_D04_01").Text = "http://127.0.0.1/w8/index.php";
+                C<ComboBox>(w, "cmb_D01_01").SelectedIndex = 2;
+                Pick(csv);
+                Press(w, "btn_D06_01");
+                Pick(local);
+                Press(w, "btn_Tab04_04");
+                Assert.True(Boxes(2));
+            });
+            var dir = Path.Combine(Directory.GetDirectories(local).Single(), "個人用ウェブフォーム");
+            Assert.Equal(new[] { "yamada_01.html", "yamada_02.html" }, Directory.GetFiles(dir, "*.html").Select(Path.GetFileName).OrderBy(f => f));
+            Assert.Equal(new[] { "yamada_01.html", "yamada_02.html" }, File.ReadAllLines(Directory.GetFiles(dir, "*.csv").Single()).Select(l => l.Split(',')[1]));
         }
 
         [Fact]
