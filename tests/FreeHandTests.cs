@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -89,14 +88,6 @@ namespace ZenneLio.Tests
             Press(f, "btn_OnePerson_Hold_Send", "No");
         }
 
-        /// <summary>Fills in the path in the next file dialog (Mono's own form) and presses its Open/Save button.</summary>
-        static void Choose(string path) => Ui.When<Form>(d =>
-        {
-            var dialog = Ui.Get<FileDialog>(d, "owner");
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-        });
-
         static string[] Mails(string to) => Directory.GetFiles(Maildir).Where(p => File.ReadAllText(p).Contains(to)).ToArray();
 
         static void Clean()
@@ -122,7 +113,7 @@ namespace ZenneLio.Tests
                 Assert.Equal(ComboBoxStyle.DropDown, Box(f, 3).DropDownStyle);
                 Assert.Equal(new object[] { "せき", "鼻水", "該当なし" }, Box(f, 3).Items.Cast<object>());
 
-                Choose(other);
+                Ui.Pick(other);
                 Press(f, "btn_WebForm_Txt_Import", "OK");
                 Assert.Equal(new[] { "参集", "所属", "" }, Enumerable.Range(1, 3).Select(i => Title(f, i)));
                 Assert.Equal(new object[] { "参集済", "移動中" }, Box(f, 1).Items.Cast<object>());
@@ -142,7 +133,7 @@ namespace ZenneLio.Tests
             Template(other, Gather);
             Open("f7@localhost", f =>
             {
-                Choose(other);
+                Ui.Pick(other);
                 Press(f, "btn_WebForm_Txt_Import", "OK");
                 Box(f, 2).Text = "総務部";
                 Hold(f, "参集済");
@@ -216,7 +207,7 @@ namespace ZenneLio.Tests
                 Ui.Get<ComboBox>(f, "cmbRef_01").SelectedIndex = 2;
                 Ui.Get<ComboBox>(f, "cmbRef_04").SelectedIndex = 3;
                 Box(f, 3).Text = "せき";
-                Choose(csv);
+                Ui.Pick(csv);
                 Press(f, "btn_CSV_enter", "OK");
                 Assert.Equal(new[] { "鈴木|安全・無事|せき|090-1", "高橋|安全・無事|せき|090-2" },
                     List(f).Rows.Cast<DataRow>().Select(r => string.Join("|", r[1], r[2], r[3], r[4])));
@@ -270,7 +261,7 @@ namespace ZenneLio.Tests
             Open("f7@localhost", f =>
             {
                 Hold(f, "中村");
-                Choose(csv);
+                Ui.Pick(csv);
                 Press(f, "btn_CSV_Export", "OK");
                 Assert.EndsWith(",中村,安全・無事,せき,,,,,,unsent", File.ReadAllLines(csv).Single());
                 Press(f, "btn_Mail_List_Clear", "Yes");
@@ -311,7 +302,7 @@ namespace ZenneLio.Tests
             Open("f7@localhost", f =>
             {
                 Assert.Equal(0, List(f).Columns.Count);
-                Choose(other);
+                Ui.Pick(other);
                 Press(f, "btn_WebForm_Txt_Import", "OK");
                 Hold(f, "松本");
             });

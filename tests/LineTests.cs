@@ -65,14 +65,6 @@ namespace ZenneLio.Tests
         static TextBox Box(frmLINE f, string name) => Ui.Get<TextBox>(f, name);
         static void Wait(string text) => Assert.True(Ui.Pump(() => Ui.Boxes.Exists(b => b.Contains(text))), text);
 
-        // 次のファイル選択画面でファイル名を入力して開く
-        static void Pick(string path) => Ui.When<Form>(d =>
-        {
-            var fd = Ui.Get<FileDialog>(d, "owner");
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fd)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fd)).PerformClick();
-        });
-
         static void SaveToken(frmLINE f, string token)
         {
             Box(f, "txb_Token").Text = token;
@@ -86,7 +78,7 @@ namespace ZenneLio.Tests
             var csv = Path.Combine(Ui.TempDir("line-list"), "名簿.csv");
             File.WriteAllLines(csv, rows, Sjis);
             Ui.Answer("Yes");
-            Pick(csv);
+            Ui.Pick(csv);
             Click(f, "btn_Mail_Load");
             Wait("件のメールアドレスが登録されています");
         }
@@ -179,7 +171,7 @@ namespace ZenneLio.Tests
                     }
                     cmb.SelectedIndex = 7;
                     Ui.Answer("Yes");
-                    Pick(src);
+                    Ui.Pick(src);
                     Click(f, "btn_BodyMessage");
                     Assert.Equal("読込んだ本文\r\n二行目", talk.Text);
                     cmb.SelectedIndex = 8;

@@ -347,11 +347,7 @@ namespace ZenneLio.Tests
             WriteXlsx(xlsx, cells);
             Open((f, output, desk) =>
             {
-                Ui.When<Form>(d =>
-                {
-                    d.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = xlsx;
-                    d.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                });
+                Ui.Pick(xlsx);
                 Function(f, 6);
                 Assert.Equal("ケースX", Box(f, "12_41").Text);
                 Assert.Equal("0.5", Box(f, "01_31").Text);

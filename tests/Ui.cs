@@ -128,6 +128,34 @@ namespace ZenneLio.Tests
             if (f != null) f.SetValue(target, value); else t.GetProperty(name, All).SetValue(target, value);
         }
 
+        /// <summary>Answers the next Mono file or folder dialog with the path.</summary>
+        public static void Pick(string path) => When<Form>(f =>
+        {
+            var dlg = Get<CommonDialog>(f, "owner");
+            if (dlg is FolderBrowserDialog)
+            {
+                // Opens the tree as a user would: Desktop → My Computer → / → each folder of the path.
+                var tree = Field<TreeView>(dlg, typeof(FolderBrowserDialog), "folderBrowserTreeView");
+                var parts = path.Split('/');
+                var node = tree.Nodes[0];
+                foreach (var p in new[] { "MyComputer://", "/" }.Concat(Enumerable.Range(2, parts.Length - 1).Select(i => string.Join("/", parts, 0, i))))
+                {
+                    node.Expand();
+                    node = node.Nodes.Cast<TreeNode>().First(n => p == (string)n.GetType().GetProperty("RealPath")?.GetValue(n));
+                }
+                tree.SelectedNode = node;
+                Field<Button>(dlg, typeof(FolderBrowserDialog), "okButton").PerformClick();
+            }
+            else
+            {
+                Field<ComboBox>(dlg, typeof(FileDialog), "fileNameComboBox").Text = path;
+                Field<Button>(dlg, typeof(FileDialog), "openSaveButton").PerformClick();
+            }
+        });
+
+        // A private field declared on the base type t (Get finds only the object's own type's fields).
+        static T Field<T>(object o, Type t, string name) => (T)t.GetField(name, All).GetValue(o);
+
         /// <summary>A fresh empty folder under the temp folder.</summary>
         public static string TempDir(string name)
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -78,33 +77,6 @@ namespace ZenneLio.Tests
             C<ComboBox>(w, "cmbFunction").SelectedItem = item;
             Press(w, "btnFunction");
         }
-
-        static object Field(object o, Type t, string name) => t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        /// <summary>Answers the next Mono file or folder dialog with the path.</summary>
-        static void Pick(string path) => Ui.When<Form>(f =>
-        {
-            var dlg = (CommonDialog)Field(f, f.GetType(), "owner");
-            if (dlg is FolderBrowserDialog)
-            {
-                // Opens the tree as a user would: Desktop → My Computer → / → each folder of the path.
-                var tree = (TreeView)Field(dlg, typeof(FolderBrowserDialog), "folderBrowserTreeView");
-                var parts = path.Split('/');
-                var node = tree.Nodes[0];
-                foreach (var p in new[] { "MyComputer://", "/" }.Concat(Enumerable.Range(2, parts.Length - 1).Select(i => string.Join("/", parts, 0, i))))
-                {
-                    node.Expand();
-                    node = node.Nodes.Cast<TreeNode>().First(n => p == (string)n.GetType().GetProperty("RealPath")?.GetValue(n));
-                }
-                tree.SelectedNode = node;
-                ((Button)Field(dlg, typeof(FolderBrowserDialog), "okButton")).PerformClick();
-            }
-            else
-            {
-                ((ComboBox)Field(dlg, typeof(FileDialog), "fileNameComboBox")).Text = path;
-                ((Button)Field(dlg, typeof(FileDialog), "openSaveButton")).PerformClick();
-            }
-        });
 
         /// <summary>Types the FTP account of the local server, with this test's folder (made on the server) as the initial folder.</summary>
         void Account(Form w, string password = "zennelio-pass")
@@ -251,7 +223,7 @@ namespace ZenneLio.Tests
                 Ui.Answer("Yes");
                 Press(w, "btn_WebAccount_Delete");
                 Press(w, "btn_WebAccount_Connect");
-                Pick(local);
+                Ui.Pick(local);
                 Press(w, "btn_OfficialSite_Download_Index");
                 Assert.Equal(2, T(w, "txb_ProcDisplay").Text.Split(new[] { "Error information ends here" }, StringSplitOptions.None).Length - 1);
                 Assert.True(w.Visible);
@@ -291,7 +263,7 @@ namespace ZenneLio.Tests
                     T(w, "txb_" + s + "_WebFolder").Text = s;
                     Leave(w, "txb_" + s + "_WebFolder");
                     Assert.Equal("推定URL  127.0.0.1:2121/" + s, C<Label>(w, "lbl_" + s + "_Presume_URL").Text);
-                    Pick(Site(s));
+                    Ui.Pick(Site(s));
                     Press(w, "btn_" + s + "_Directory_View");
                     Assert.Equal(Path.Combine(local, s), T(w, "txb_" + s + "_Directory").Text);
                     Press(w, "btn_" + s + "_Upload");
@@ -333,7 +305,7 @@ namespace ZenneLio.Tests
                 Tab(w, 4);
                 Account(w);
                 T(w, "txb_OfficialSite_WebFolder").Text = "official";
-                Pick(local);
+                Ui.Pick(local);
                 Ui.Answer("Yes");
                 Press(w, "btn_OfficialSite_Download_Index");
             });
@@ -369,7 +341,7 @@ namespace ZenneLio.Tests
                 T(w, "txb_Title_B").Text = "W8参集";
                 C<ComboBox>(w, "cmb_Input_B_01").SelectedIndex = 1;
                 T(w, "txb_Label_B_01").Text = "名前";
-                Pick(local);
+                Ui.Pick(local);
                 Menu(w, "登録フォームPHP出力");
             });
             Assert.Contains("全階層をサーバーにアップロード/nes/zennelio", Ui.Boxes.Single().Replace('\\', '/'));
@@ -424,11 +396,11 @@ namespace ZenneLio.Tests
                 Ui.Answer("Yes");
                 Press(w, "btn_Tab01_02");
                 Assert.True(Boxes(2));
-                Pick(export);
+                Ui.Pick(export);
                 Press(w, "btn_Tab01_03");
                 Assert.True(Boxes(3));
                 T(w, "txb_Title_A").Text = "changed";
-                Pick(export);
+                Ui.Pick(export);
                 Press(w, "btn_Tab01_01");
                 Assert.True(Ui.Pump(() => T(w, "txb_Title_A").Text == "W8安否確認"));
                 Assert.Equal("無事,負傷", T(w, "txb_Input_A_02").Text);
@@ -481,10 +453,10 @@ namespace ZenneLio.Tests
                 T(w, "txb_D05_02").Text = "W8固定";
                 C<ComboBox>(w, "cmb_D05_03").SelectedIndex = 2;
                 T(w, "txb_D07_01").Text = "https://w8.example/p/";
-                Pick(csv);
+                Ui.Pick(csv);
                 Press(w, "btn_D06_01");
                 Assert.Equal(csv, T(w, "txb_D06_01").Text);
-                Pick(output);
+                Ui.Pick(output);
                 Press(w, "btn_Tab04_04");
                 Assert.True(Boxes(2));
             });
@@ -513,9 +485,9 @@ namespace ZenneLio.Tests
                 Tab(w, 3);
                 T(w, "txb_D04_01").Text = "http://127.0.0.1/w8/index.php";
                 C<ComboBox>(w, "cmb_D01_01").SelectedIndex = 2;
-                Pick(csv);
+                Ui.Pick(csv);
                 Press(w, "btn_D06_01");
-                Pick(local);
+                Ui.Pick(local);
                 Press(w, "btn_Tab04_04");
                 Assert.True(Boxes(2));
             });
@@ -540,7 +512,7 @@ namespace ZenneLio.Tests
                 Assert.Equal("http://127.0.0.1/w8/index.php", T(w, "txb_D04_01").Text);
                 Assert.Equal(0, C<ComboBox>(w, "cmb_D05_01").SelectedIndex);
                 Assert.Equal("W8個人", T(w, "txb_D05_01").Text);
-                Pick(local);
+                Ui.Pick(local);
                 Menu(w, "個人用プレ登録HTML出力");
                 Assert.True(Boxes(4));
             });
@@ -580,7 +552,7 @@ namespace ZenneLio.Tests
                 Assert.Equal("【災害モード】臨時のお知らせ", T(w, "txb_Title_C").Text);
                 Assert.Equal(text, body.Text);
                 Leave(w, "txb_Input_C_01");
-                Pick(local);
+                Ui.Pick(local);
                 Press(w, "btn_Tab03_02");
             });
             Assert.Equal(4, Ui.Boxes.Count);
