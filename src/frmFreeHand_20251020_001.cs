@@ -1851,6 +1851,12 @@ namespace ZenneLio
                 return;
             }
 
+            // The form is disabled so nothing can change the table while the loop below runs over
+            // its rows. The finally block enables it again, also after the early return on a
+            // connect failure.
+            this.Enabled = false;
+            try
+            {
             string smtpHostName = MailAccount_SMTPhost;                   //SMTPサーバー
             int smtpPort = int.Parse(MailAccount_SMTPport);               //SMTPサーバーのポート番号(通常は587)
             string smtpAuthUser = MailAccount_SMTPuser;                //SMTP認証のアカウント
@@ -1877,12 +1883,6 @@ namespace ZenneLio
             //メール本文を作る
             var textPart = new MimeKit.TextPart(MimeKit.Text.TextFormat.Text);
 
-            // The form is disabled so nothing can change the table while the loop below runs over
-            // its rows. The finally block enables it again, also after the early return on a
-            // connect failure.
-            this.Enabled = false;
-            try
-            {
                 // smtpClientオブジェクトは using を使って、解放処理を書く必要が無いようにする
                 using (var client = new MailKit.Net.Smtp.SmtpClient())
                 {
@@ -2066,6 +2066,16 @@ namespace ZenneLio
             exportList();
         }
 
+        private static string Csv_Field(object value)
+        {
+            string str_Value = Convert.ToString(value);
+            if (str_Value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
+            {
+                return str_Value;
+            }
+            return "\"" + str_Value.Replace("\"", "\"\"") + "\"";
+        }
+
         private async void exportList()
         {
             // CSVファイル名
@@ -2109,19 +2119,20 @@ namespace ZenneLio
                 }
 
                 // データ取得先をカレント名簿へ
-                System.IO.StreamWriter file_CSV_write = new System.IO.StreamWriter(saveFileDialog_CSV_File_Path.FileName, false, System.Text.Encoding.UTF8);
+                System.IO.StreamWriter file_CSV_write = null;
                 string str_Temporary = "";
                 int intColumns = dataGridView1.Columns.Count;
 
                 try
                 {
+                    file_CSV_write = new System.IO.StreamWriter(saveFileDialog_CSV_File_Path.FileName, false, System.Text.Encoding.UTF8);
                     foreach (System.Windows.Forms.DataGridViewRow row_Focus_Now in dataGridView1.Rows)
                     {
                         str_Temporary = "";
                         foreach (System.Windows.Forms.DataGridViewCell cell_Focus_Now in row_Focus_Now.Cells)
                         {
                             // 各行バッファ（CSV化）
-                            str_Temporary += "," + cell_Focus_Now.Value;
+                            str_Temporary += "," + Csv_Field(cell_Focus_Now.Value);
                         }
                         // The leading comma added for the first cell is dropped here. Example:
                         // cells A, B, C build ",A,B,C", which is written as "A,B,C". No header row
@@ -2158,7 +2169,10 @@ namespace ZenneLio
                 finally
                 {
                     // The writer is closed even when writing fails, so the file is not left open.
-                    file_CSV_write.Close();
+                    if (file_CSV_write != null)
+                    {
+                        file_CSV_write.Close();
+                    }
                 }
             }
             else

@@ -264,6 +264,18 @@ namespace ZenneLio.Tests
                 Ui.Pick(csv);
                 Press(f, "btn_CSV_Export", "OK");
                 Assert.EndsWith(",中村,安全・無事,せき,,,,,,unsent", File.ReadAllLines(csv).Single());
+                // A value with a comma is quoted; a file that another program holds open is reported.
+                Hold(f, "田中,一郎");
+                var csv2 = Path.ChangeExtension(csv, ".txt");
+                Ui.Pick(csv2);
+                Press(f, "btn_CSV_Export", "OK");
+                Assert.EndsWith(",\"田中,一郎\",安全・無事,せき,,,,,,unsent", File.ReadAllLines(csv2)[1]);
+                using (File.Open(csv, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    Ui.Pick(csv);
+                    Press(f, "btn_CSV_Export");
+                    Assert.True(Ui.Pump(() => Ui.Boxes.Any(b => b.Contains("[Error]"))));
+                }
                 Press(f, "btn_Mail_List_Clear", "Yes");
             });
         }
