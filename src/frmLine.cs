@@ -627,6 +627,8 @@ namespace ZenneLio
 
                             await client.SendAsync(message);                                        //実際のメール送信（投函操作）
                             message.To.Clear();   //宛先をクリア
+                            message.Cc.Clear();   //CCは初回のみ
+                            message.Bcc.Clear();  //BCCは初回のみ
                             System.Console.WriteLine("送信完了");
                             this.txb_ProcDisplay.Text = "[送信]" + adrTo + "\r\n" + this.txb_ProcDisplay.Text;
                         }

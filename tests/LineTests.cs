@@ -203,7 +203,7 @@ namespace ZenneLio.Tests
         }
 
         [Fact]
-        public void Mail_goes_to_every_address_on_the_list_with_cc_and_bcc_through_the_local_smtp()
+        public void Mail_goes_to_every_address_on_the_list_and_once_to_cc_and_bcc_through_the_local_smtp()
         {
             string id = Guid.NewGuid().ToString("N").Substring(0, 10);
             string[] to = { "a-" + id + "@example.test", "b-" + id + "@example.test" };
@@ -224,8 +224,8 @@ namespace ZenneLio.Tests
             var rcpt = Directory.GetFiles("/tmp/zennelio-servers/Maildir", "*", SearchOption.AllDirectories)
                 .Select(File.ReadAllLines).Select(m => m.FirstOrDefault(l => l.StartsWith("X-RcptTo:")) ?? "").Where(r => r.Contains(id)).ToList();
             Assert.Equal(2, rcpt.Count);
-            foreach (var a in to)
-                Assert.Contains(rcpt, r => r.Contains(a) && r.Contains("cc-" + id) && r.Contains("bcc-" + id));
+            Assert.Contains(rcpt, r => r.Contains(to[0]) && r.Contains("cc-" + id) && r.Contains("bcc-" + id));
+            Assert.Contains(rcpt, r => r.Contains(to[1]) && !r.Contains("cc-" + id));
         }
 
         [Fact]
