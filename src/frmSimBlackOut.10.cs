@@ -379,7 +379,7 @@ namespace ZenneLio
 
 
             // Group 10 does not follow the 20-column pattern. It reads columns 150–151, 154–156,
-            // 158–160, 162–164 and 166, so these indexes must be kept in step with the schema by
+            // 158–160 and 162–166, so these indexes must be kept in step with the schema by
             // hand.
             txb_GbxTab02_10_21.Text = tmp_dt.Rows[0][154].ToString();
             txb_GbxTab02_10_22.Text = tmp_dt.Rows[0][155].ToString();
@@ -396,7 +396,7 @@ namespace ZenneLio
 
 
             txb_GbxTab02_10_51.Text = tmp_dt.Rows[0][164].ToString();
-            txb_GbxTab02_10_52.Text = tmp_dt.Rows[0][164].ToString();
+            txb_GbxTab02_10_52.Text = tmp_dt.Rows[0][165].ToString();
 
             //*コンボボックス
             int_DataCheck = 0;

@@ -162,6 +162,8 @@ namespace ZenneLio.Tests
                 Assert.Equal(0, Grid(f).Rows.Count);
                 Box(f, "12_41").Text = "case A";
                 Box(f, "01_14").Text = "250";
+                Box(f, "10_51").Text = "3";
+                Box(f, "10_52").Text = "7";
                 Function(f, 8);                       // save before any simulation
                 Assert.True(Ui.Pump(() => Grid(f).Rows.Count == 1));
             });
@@ -176,6 +178,7 @@ namespace ZenneLio.Tests
                 Ui.Answer("Yes");
                 Function(f, 7);
                 Assert.Equal("250", Box(f, "01_14").Text);
+                Assert.Equal("7", Box(f, "10_52").Text);
                 Assert.Equal("case A", Box(f, "12_41").Text);
                 Ui.Answer("Yes");
                 Function(f, 9);
