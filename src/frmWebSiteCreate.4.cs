@@ -8,6 +8,10 @@ namespace ZenneLio
 {
     public partial class frmWebSiteCreate : Form
     {
+        private static string EscapePhpSingleQuoted( string str_Value )
+        {
+            return str_Value.Replace( "\\", "\\\\" ).Replace( "'", "\\'" );
+        }
         /// <summary>
         /// Builds the upload-ready site in a new time-stamped folder. Input rows 0-7 make index.php
         /// and rows 8-15 make index2.php, and both forms post under the same field names
@@ -158,13 +162,13 @@ namespace ZenneLio
 				sw_mailvars.WriteLine( "<?php" );
 				// The mail settings are written as PHP constants, which index.php loads only when
 				// it sends mail.
-				sw_mailvars.WriteLine( "define('MAIL_TO', '" + txb_MLTo.Text + "');" );
-				sw_mailvars.WriteLine( "define('MAIL_TO_NAME', '" + txb_ToName.Text + "');" );
+				sw_mailvars.WriteLine( "define('MAIL_TO', '" + EscapePhpSingleQuoted( txb_MLTo.Text ) + "');" );
+				sw_mailvars.WriteLine( "define('MAIL_TO_NAME', '" + EscapePhpSingleQuoted( txb_ToName.Text ) + "');" );
 				sw_mailvars.WriteLine( "define('MAIL_CC', '');" );
 				sw_mailvars.WriteLine( "define('MAIL_CC_NAME', '');" );
 				sw_mailvars.WriteLine( "define('MAIL_BCC', '');" );
-				sw_mailvars.WriteLine( "define('MAIL_RETURN_PATH', '" + txb_Return.Text + "');" );
-				sw_mailvars.WriteLine( "define('AUTO_REPLY_NAME', '" + txb_ReturnName.Text + "');" );
+				sw_mailvars.WriteLine( "define('MAIL_RETURN_PATH', '" + EscapePhpSingleQuoted( txb_Return.Text ) + "');" );
+				sw_mailvars.WriteLine( "define('AUTO_REPLY_NAME', '" + EscapePhpSingleQuoted( txb_ReturnName.Text ) + "');" );
 				sw_mailvars.WriteLine( "?>" );
 				sw_mailvars.Close();
 				txb_ProcDisplay.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + ZenneLio.Properties.Resources.str_Message_Process_Success_1 + "\tmailvars.php\r\n" + txb_ProcDisplay.Text;
@@ -591,7 +595,7 @@ namespace ZenneLio
 						// wrapped below, or the blue font markup would end up inside the message.
 						str_Required_PHP[intRound_X] = str_Required_PHP[intRound_X] +
 							"\r\n        if ( $" + str_TableNAME[intRound] + " == '' ) " +
-							"{$error['" + str_TableNAME[intRound] + "'] = " + "'*" + str_TableLABEL[intRound] + "は必須項目（要入力）です。'; } ";
+							"{$error['" + str_TableNAME[intRound] + "'] = " + "'*" + EscapePhpSingleQuoted( str_TableLABEL[intRound] ) + "は必須項目（要入力）です。'; } ";
 
 						// Required labels are shown in blue with "(*)" added. The table HTML built
 						// below picks up this wrapped label.
@@ -845,7 +849,7 @@ namespace ZenneLio
 						sw_index.WriteLine("        //■□■　必須項目処理ここまで　■□■");
 						sw_index.WriteLine();
 						sw_index.WriteLine();
-						sw_index.WriteLine("        $Subject = '" + str_Subject[intRound_X] + " (ZenneLio)'; ");
+						sw_index.WriteLine("        $Subject = '" + EscapePhpSingleQuoted( str_Subject[intRound_X] ) + " (ZenneLio)'; ");
 						sw_index.WriteLine();
 						sw_index.WriteLine();
 						sw_index.WriteLine("        if (empty($error) && $_SERVER['REQUEST_METHOD']==='POST') ");

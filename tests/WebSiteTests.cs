@@ -337,6 +337,7 @@ namespace ZenneLio.Tests
             Open(w =>
             {
                 Mail(w);
+                T(w, "txb_ToName").Text = @"W8's本部\";
                 Form1(w);
                 T(w, "txb_Title_B").Text = "W8参集";
                 C<ComboBox>(w, "cmb_Input_B_01").SelectedIndex = 1;
@@ -352,6 +353,7 @@ namespace ZenneLio.Tests
             Assert.Contains("function checkInput($var)", Read(libs, "functions.php"));
             Assert.Contains("define('MAIL_TO', 'w8-to@localhost');", Read(libs, "mailvars.php"));
             Assert.Contains("define('AUTO_REPLY_NAME', 'W8返信');", Read(libs, "mailvars.php"));
+            Assert.Contains(@"define('MAIL_TO_NAME', 'W8\'s本部\\');", Read(libs, "mailvars.php"));
             Assert.Equal("Deny from all", Read(libs, ".htaccess").Trim());
             var page = Read(libs, "..", "zennelio", "index.php");
             Assert.Contains("<title>W8安否確認 | ZenneLio</title>", page);
