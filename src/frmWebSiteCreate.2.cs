@@ -356,13 +356,13 @@ namespace ZenneLio
                 intSaveCode -= 10;
             }
 
-            // Opened before the try block with append false, so an existing file is overwritten,
-            // in UTF-8. An error while opening is not handled by the catch below.
-            System.IO.StreamWriter file_HTML_write = new System.IO.StreamWriter(var_TextFile_Path, false, System.Text.Encoding.UTF8);
-            await System.Threading.Tasks.Task.Delay(1);
-
             try
             {
+                // Opened with append false, so an existing file is overwritten, in UTF-8. An error
+                // while opening is reported by the catch below.
+                System.IO.StreamWriter file_HTML_write = new System.IO.StreamWriter(var_TextFile_Path, false, System.Text.Encoding.UTF8);
+                await System.Threading.Tasks.Task.Delay(1);
+
                 // Slots 1 to 8 hold the eight form rows; slot 0 is never filled.
                 int[] int_Combobox_Index = new int[9];
                 string[] str_WebForm_Title = new string[2];

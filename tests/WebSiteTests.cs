@@ -416,6 +416,14 @@ namespace ZenneLio.Tests
             Assert.Equal(3, Ui.Boxes.Count);
             Assert.All(Ui.Boxes.Skip(1), b => Assert.StartsWith("ファイルを保存しました。", b));
             Assert.EndsWith(export, Ui.Boxes[2]);
+            // An export file that another program holds open is reported.
+            using (File.Open(export, FileMode.Open, FileAccess.Read, FileShare.None))
+                Open(w =>
+                {
+                    Ui.Pick(export);
+                    Press(w, "btn_Tab01_03");
+                    Assert.True(Ui.Pump(() => Ui.Boxes.Any(b => b.Contains("[Error]"))));
+                });
         }
 
         [Fact]
