@@ -1,571 +1,837 @@
-using System;
+using System.Drawing;
+using System.Web;
+using System.Windows;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using ExcelDataReader;
+using System.Windows.Forms.VisualStyles;
+using MailKit;
+using MailKit.Net.Smtp;
+using MailKit.Security;
+using MimeKit;
+using System.Net.NetworkInformation;
+
 
 namespace ZenneLio
 {
-    public partial class frmSimBlackOut
+    public partial class frmSimBlackOut : System.Windows.Forms.Form
     {
-        private async System.Threading.Tasks.Task Save_Setup()
+        /// <summary>
+        /// Layout is suspended here while setup continues through InitializeComponentPart2 to
+        /// Part7, called last.
+        /// </summary>
+        private void InitializeComponent()
         {
-            try
-            {
-                System.Data.DataSet dataset_SetUp = new System.Data.DataSet();
-                System.Data.DataTable dt_SimBlkSet = new System.Data.DataTable();
-                dt_SimBlkSet.TableName = "dt_SimBlkSet";
-                dt_SimBlkSet.Columns.Add("Title");        //0
-                dt_SimBlkSet.Columns.Add("Mode");        //1
-                dt_SimBlkSet.Columns.Add("Date");        //2
-                dt_SimBlkSet.Columns.Add("Update");      //3
-                dt_SimBlkSet.Columns.Add("ID");          //4
-                dt_SimBlkSet.Columns.Add("Total");       //5
-                dt_SimBlkSet.Columns.Add("Delay");       //6
-                dt_SimBlkSet.Columns.Add("Do BVM");      //7
-                dt_SimBlkSet.Columns.Add("ModeName");    //8
-
-                //data type「string」項目
-                dt_SimBlkSet.Columns[0].DataType = typeof(string);
-                //data type「int」項目
-                dt_SimBlkSet.Columns[1].DataType = typeof(int);
-                //data type「DateTime」項目
-                dt_SimBlkSet.Columns[2].DataType = typeof(DateTime);
-                dt_SimBlkSet.Columns[3].DataType = typeof(DateTime);
-                //data type「string」項目
-                dt_SimBlkSet.Columns[4].DataType = typeof(string);
-                //data type「int」項目
-                dt_SimBlkSet.Columns[5].DataType = typeof(int);
-                dt_SimBlkSet.Columns[6].DataType = typeof(int);
-                //data type「double」項目
-                dt_SimBlkSet.Columns[7].DataType = typeof(Double);
-                //data type「string」項目
-                dt_SimBlkSet.Columns[8].DataType = typeof(string);
-                for (intRound = 9; intRound < 170 ; intRound++)  //1-01~7-52
-                {
-                    dt_SimBlkSet.Columns.Add(intRound.ToString());
-                }
-                dt_SimBlkSet.Columns.Add("自立運転");
-                dt_SimBlkSet.Columns.Add("人工呼吸器動作");
-                dt_SimBlkSet.Columns.Add("用手換気操作");
-                dt_SimBlkSet.Columns.Add("酸素供給");
-                dt_SimBlkSet.Columns.Add("加湿器");
-                dt_SimBlkSet.Columns.Add("吸引器");
-                dt_SimBlkSet.Columns.Add("電化品");
-                dt_SimBlkSet.Columns.Add("発電機");
-                dt_SimBlkSet.Columns.Add("汎用電池");
-                dt_SimBlkSet.Columns.Add("専用電池");
-                dt_SimBlkSet.Columns[29].DataType = typeof(int);
-                dt_SimBlkSet.Columns[49].DataType = typeof(int);
-                dt_SimBlkSet.Columns[69].DataType = typeof(int);
-                dt_SimBlkSet.Columns[89].DataType = typeof(int);
-                dt_SimBlkSet.Columns[109].DataType = typeof(int);
-                dt_SimBlkSet.Columns[129].DataType = typeof(int);
-                dt_SimBlkSet.Columns[149].DataType = typeof(int);
-                //data type「Double」項目
-                dt_SimBlkSet.Columns[11].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[15].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[31].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[35].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[51].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[55].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[71].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[91].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[95].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[111].DataType = typeof(Double);
-                dt_SimBlkSet.Columns[115].DataType = typeof(Double);
-                dt_SimBlkSet.WriteXmlSchema(str_XML_SimBlkOut_Setup_Schema_FullPath);
-                if (System.IO.File.Exists(str_XML_SimBlkOut_Setup_XML_FullPath))
-                {
-                    dt_SimBlkSet.ReadXml(str_XML_SimBlkOut_Setup_XML_FullPath);
-                }
-                dataset_SetUp.Tables.Add(dt_SimBlkSet);
-                System.Data.DataRow dtRow = dt_SimBlkSet.NewRow();
-                dtRow[0] = txb_GbxTab02_12_41.Text;
-                dtRow[1] = cmb_GbxTab02_10_01.SelectedIndex;
-                dtRow[2] = System.DateTime.Now;
-                dtRow[3] = System.DateTime.Now;
-                dtRow[4] = DateTime.Now.ToString("yyMMddHHmmss");
-                dtRow[5] = txb_GbxTab02_10_11.Text;
-                dtRow[6] = txb_GbxTab02_10_12.Text;
-                dtRow[7] = ((double)int_Result_Operation_BagValMask / int_Result_TotalTimeSpan);
-                dtRow[8] = cmb_GbxTab02_10_01.Text;
-                //Tab02-01
-                dtRow[10] = txb_GbxTab02_01_11.Text;
-                if (Double.TryParse(txb_GbxTab02_01_12.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[11] = dbl_DataCheck;
-                dtRow[12] = txb_GbxTab02_01_13.Text;
-                dtRow[13] = txb_GbxTab02_01_14.Text;
-                dtRow[14] = txb_GbxTab02_01_21.Text;
-                if (Double.TryParse(txb_GbxTab02_01_22.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[15] = dbl_DataCheck;
-                dtRow[16] = txb_GbxTab02_01_23.Text;
-                dtRow[17] = txb_GbxTab02_01_24.Text;
-                dtRow[18] = txb_GbxTab02_01_31.Text;
-                dtRow[19] = txb_GbxTab02_01_32.Text;
-                dtRow[20] = txb_GbxTab02_01_33.Text;
-                dtRow[21] = txb_GbxTab02_01_34.Text;
-                dtRow[22] = txb_GbxTab02_01_41.Text;
-                dtRow[23] = txb_GbxTab02_01_42.Text;
-                dtRow[24] = txb_GbxTab02_01_51.Text;
-                dtRow[25] = txb_GbxTab02_01_52.Text;
-                if (chx_GbxTab02_01_Use.Checked)
-                {
-                    dtRow[29] = 1;
-                }
-                else
-                {
-                    dtRow[29] = 0;
-                }
-                //Tab02-02
-                dtRow[30] = txb_GbxTab02_02_11.Text;
-                if (Double.TryParse(txb_GbxTab02_02_12.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[31] = dbl_DataCheck;
-                dtRow[32] = txb_GbxTab02_02_13.Text;
-                dtRow[33] = txb_GbxTab02_02_14.Text;
-                dtRow[34] = txb_GbxTab02_02_21.Text;
-                if (Double.TryParse(txb_GbxTab02_02_22.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[35] = dbl_DataCheck;
-                dtRow[36] = txb_GbxTab02_02_23.Text;
-                dtRow[37] = txb_GbxTab02_02_24.Text;
-                dtRow[38] = txb_GbxTab02_02_31.Text;
-                dtRow[39] = txb_GbxTab02_02_32.Text;
-                dtRow[40] = txb_GbxTab02_02_33.Text;
-                dtRow[41] = txb_GbxTab02_02_34.Text;
-                dtRow[42] = txb_GbxTab02_02_41.Text;
-                dtRow[43] = txb_GbxTab02_02_42.Text;
-                dtRow[44] = txb_GbxTab02_02_51.Text;
-                dtRow[45] = txb_GbxTab02_02_52.Text;
-                if (chx_GbxTab02_02_Use.Checked)
-                {
-                    dtRow[49] = 1;
-                }
-                else
-                {
-                    dtRow[49] = 0;
-                }
-                //Tab02-03
-                dtRow[50] = txb_GbxTab02_03_11.Text;
-                if (Double.TryParse(txb_GbxTab02_03_12.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[51] = dbl_DataCheck;
-                dtRow[52] = txb_GbxTab02_03_13.Text;
-                dtRow[53] = txb_GbxTab02_03_14.Text;
-                dtRow[54] = txb_GbxTab02_03_21.Text;
-                if (Double.TryParse(txb_GbxTab02_03_22.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[55] = dbl_DataCheck;
-                dtRow[56] = txb_GbxTab02_03_23.Text;
-                dtRow[57] = txb_GbxTab02_03_24.Text;
-                dtRow[58] = txb_GbxTab02_03_31.Text;
-                dtRow[59] = txb_GbxTab02_03_32.Text;
-                dtRow[60] = txb_GbxTab02_03_33.Text;
-                dtRow[61] = txb_GbxTab02_03_34.Text;
-                dtRow[62] = txb_GbxTab02_03_41.Text;
-                dtRow[63] = txb_GbxTab02_03_42.Text;
-                dtRow[64] = txb_GbxTab02_03_51.Text;
-                dtRow[65] = txb_GbxTab02_03_52.Text;
-                if (chx_GbxTab02_03_Use.Checked)
-                {
-                    dtRow[69] = 1;
-                }
-                else
-                {
-                    dtRow[69] = 0;
-                }
-                //Tab02-04
-                dtRow[70] = txb_GbxTab02_04_11.Text;
-                if (Double.TryParse(txb_GbxTab02_04_12.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[71] = dbl_DataCheck;
-                dtRow[72] = txb_GbxTab02_04_13.Text;
-                dtRow[73] = txb_GbxTab02_04_14.Text;
-                dtRow[74] = txb_GbxTab02_04_21.Text;
-                dtRow[75] = txb_GbxTab02_04_22.Text;
-                dtRow[76] = txb_GbxTab02_04_23.Text;
-                dtRow[77] = txb_GbxTab02_04_24.Text;
-                dtRow[78] = txb_GbxTab02_04_31.Text;
-                dtRow[79] = txb_GbxTab02_04_32.Text;
-                dtRow[80] = txb_GbxTab02_04_33.Text;
-                dtRow[81] = txb_GbxTab02_04_34.Text;
-                dtRow[82] = txb_GbxTab02_04_41.Text;
-                dtRow[83] = txb_GbxTab02_04_42.Text;
-                dtRow[84] = txb_GbxTab02_04_51.Text;
-                dtRow[85] = txb_GbxTab02_04_52.Text;
-                if (chx_GbxTab02_04_Use.Checked)
-                {
-                    dtRow[89] = 1;
-                }
-                else
-                {
-                    dtRow[89] = 0;
-                }
-                //Tab02-05
-                dtRow[90] = txb_GbxTab02_05_11.Text;
-                if (Double.TryParse(txb_GbxTab02_05_12.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[91] = dbl_DataCheck;
-                dtRow[92] = txb_GbxTab02_05_13.Text;
-                dtRow[93] = txb_GbxTab02_05_14.Text;
-                dtRow[94] = txb_GbxTab02_05_21.Text;
-                if (Double.TryParse(txb_GbxTab02_05_22.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[95] = dbl_DataCheck;
-                dtRow[96] = txb_GbxTab02_05_23.Text;
-                dtRow[97] = txb_GbxTab02_05_24.Text;
-                dtRow[98] = txb_GbxTab02_05_31.Text;
-                dtRow[99] = txb_GbxTab02_05_32.Text;
-                dtRow[100] = txb_GbxTab02_05_33.Text;
-                dtRow[101] = txb_GbxTab02_05_34.Text;
-                dtRow[102] = txb_GbxTab02_05_41.Text;
-                dtRow[103] = txb_GbxTab02_05_42.Text;
-                dtRow[104] = txb_GbxTab02_05_51.Text;
-                dtRow[105] = txb_GbxTab02_05_52.Text;
-                dtRow[106] = cmb_GbxTab02_05_01.SelectedIndex;
-                dtRow[107] = cmb_GbxTab02_05_02.SelectedIndex;
-                if (chx_GbxTab02_05_Use.Checked)
-                {
-                    dtRow[109] = 1;
-                }
-                else
-                {
-                    dtRow[109] = 0;
-                }
-                //Tab02-06
-                dtRow[110] = txb_GbxTab02_06_11.Text;
-                if (Double.TryParse(txb_GbxTab02_06_12.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[111] = dbl_DataCheck;
-                dtRow[112] = txb_GbxTab02_06_13.Text;
-                dtRow[113] = txb_GbxTab02_06_14.Text;
-                dtRow[114] = txb_GbxTab02_06_21.Text;
-                if (Double.TryParse(txb_GbxTab02_06_22.Text, out dbl_DataCheck)) { } else { dbl_DataCheck = 0.00; }
-                dtRow[115] = dbl_DataCheck;
-                dtRow[116] = txb_GbxTab02_06_23.Text;
-                dtRow[117] = txb_GbxTab02_06_24.Text;
-                dtRow[118] = txb_GbxTab02_06_31.Text;
-                dtRow[119] = txb_GbxTab02_06_32.Text;
-                dtRow[120] = txb_GbxTab02_06_33.Text;
-                dtRow[121] = txb_GbxTab02_06_34.Text;
-                dtRow[122] = txb_GbxTab02_06_41.Text;
-                dtRow[123] = txb_GbxTab02_06_42.Text;
-                dtRow[124] = txb_GbxTab02_06_51.Text;
-                dtRow[125] = txb_GbxTab02_06_52.Text;
-                dtRow[126] = cmb_GbxTab02_06_01.SelectedIndex;
-                dtRow[127] = cmb_GbxTab02_06_02.SelectedIndex;
-                if (chx_GbxTab02_06_Use.Checked)
-                {
-                    dtRow[129] = 1;
-                }
-                else
-                {
-                    dtRow[129] = 0;
-                }
-                //Tab02-07
-                dtRow[130] = txb_GbxTab02_07_11.Text;
-                dtRow[131] = txb_GbxTab02_07_12.Text;
-                dtRow[132] = txb_GbxTab02_07_13.Text;
-                dtRow[133] = txb_GbxTab02_07_14.Text;
-                dtRow[134] = txb_GbxTab02_07_21.Text;
-                dtRow[135] = txb_GbxTab02_07_22.Text;
-                dtRow[136] = txb_GbxTab02_07_23.Text;
-                dtRow[137] = txb_GbxTab02_07_24.Text;
-                dtRow[138] = txb_GbxTab02_07_31.Text;
-                dtRow[139] = txb_GbxTab02_07_32.Text;
-                dtRow[140] = txb_GbxTab02_07_33.Text;
-                dtRow[141] = txb_GbxTab02_07_34.Text;
-                dtRow[142] = txb_GbxTab02_07_41.Text;
-                dtRow[143] = txb_GbxTab02_07_42.Text;
-                dtRow[144] = txb_GbxTab02_07_51.Text;
-                dtRow[145] = txb_GbxTab02_07_52.Text;
-                if (chx_GbxTab02_07_Use.Checked)
-                {
-                    dtRow[149] = 1;
-                }
-                else
-                {
-                    dtRow[149] = 0;
-                }
-                //Tab02-10
-                dtRow[150] = txb_GbxTab02_10_11.Text;
-                dtRow[151] = txb_GbxTab02_10_12.Text;
-                dtRow[154] = txb_GbxTab02_10_21.Text;
-                dtRow[155] = txb_GbxTab02_10_22.Text;
-                dtRow[156] = txb_GbxTab02_10_23.Text;
-                dtRow[158] = txb_GbxTab02_10_31.Text;
-                dtRow[159] = txb_GbxTab02_10_32.Text;
-                dtRow[160] = txb_GbxTab02_10_33.Text;
-                dtRow[162] = txb_GbxTab02_10_41.Text;
-                dtRow[163] = txb_GbxTab02_10_42.Text;
-                dtRow[164] = txb_GbxTab02_10_51.Text;
-                dtRow[165] = txb_GbxTab02_10_52.Text;
-                dtRow[166] = cmb_GbxTab02_10_01.SelectedIndex;
-                //【表１】装置双方・無停電時間数[実行時間に入れ替え]
-                dtRow[170] = int_Result_Operation_SelfBattMoving_Respirator;
-                dtRow[171] = int_Result_Operation_Respirator;
-                dtRow[172] = int_Result_Operation_BagValMask;
-                dtRow[173] = int_Result_Operation_Oxygen_Gas;
-                dtRow[174] = int_Result_Operation_HeatHumidi;
-                dtRow[175] = int_Result_Operation_SuctionPmp;
-                dtRow[176] = int_Result_Operation_ElecProdct;
-                dtRow[177] = int_Result_Operation_GeneratorP;
-                dtRow[178] = int_Result_Operation_NormalBatt;
-                dtRow[179] = int_Result_Operation_SpecialBat;
-                dt_SimBlkSet.Rows.Add(dtRow);
-                await System.Threading.Tasks.Task.Delay(10);
-                dt_SimBlkSet.WriteXmlSchema(str_XML_SimBlkOut_Setup_Schema_FullPath);
-                dt_SimBlkSet.WriteXml(str_XML_SimBlkOut_Setup_XML_FullPath);
-            }
-            catch (System.Exception er)
-            {
-                string strError = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")
-                    + " [Error]" + "\r\n" + er.Message
-                    + "\r\n\r\n[Error Code] (HResult): " + "\r\n" + er.HResult.ToString()
-                    + "\r\n\r\n[Object] (Source): " + "\r\n" + er.Source
-                    + "\r\n\r\n[Method] (TargetSite): " + "\r\n" + er.TargetSite;
-                txb_ProcDisplay.Text = strError + "\r\n = - = -  Error information ends here. Sorry.  - = - = \r\n\r\n" + txb_ProcDisplay.Text;
-                System.Windows.Forms.MessageBox.Show(ZenneLio.Properties.Resources.str_Message_Error + "\r\n\r\n" + strError,
-                    ZenneLio.Properties.Resources.str_Message_Box_Title,
-                    System.Windows.Forms.MessageBoxButtons.OK,
-                    System.Windows.Forms.MessageBoxIcon.Error);
-                System.Console.WriteLine(er.Message);
-            }
-            finally
-            { }
-        }
-
-        private void Text_All_Clear_Tab02()
-        {
-            chx_GbxTab02_01_Use.Checked = true;
-            chx_GbxTab02_02_Use.Checked = true;
-            chx_GbxTab02_03_Use.Checked = true;
-            chx_GbxTab02_04_Use.Checked = true;
-            chx_GbxTab02_05_Use.Checked = true;
-            chx_GbxTab02_06_Use.Checked = true;
-            chx_GbxTab02_07_Use.Checked = false;
-            txb_GbxTab02_01_11.Focus();
-            txb_GbxTab02_01_11.Text = "0";
-            txb_GbxTab02_01_12.Focus();
-            txb_GbxTab02_01_12.Text = "0.00";
-            txb_GbxTab02_01_13.Focus();
-            txb_GbxTab02_01_13.Text = "100";
-            txb_GbxTab02_01_14.Focus();
-            txb_GbxTab02_01_14.Text = "0";
-            txb_GbxTab02_01_21.Focus();
-            txb_GbxTab02_01_21.Text = "0";
-            txb_GbxTab02_01_22.Focus();
-            txb_GbxTab02_01_22.Text = "0.00";
-            txb_GbxTab02_01_23.Focus();
-            txb_GbxTab02_01_23.Text = "0";
-            txb_GbxTab02_01_24.Focus();
-            txb_GbxTab02_01_24.Text = "0";
-            txb_GbxTab02_01_31.Focus();
-            txb_GbxTab02_01_31.Text = "0";
-            txb_GbxTab02_01_32.Focus();
-            txb_GbxTab02_01_32.Text = "0.00";
-            txb_GbxTab02_01_33.Focus();
-            txb_GbxTab02_01_33.Text = "0";
-            txb_GbxTab02_01_34.Focus();
-            txb_GbxTab02_01_34.Text = "";
-            txb_GbxTab02_01_41.Focus();
-            txb_GbxTab02_01_41.Text = "人工呼吸器";
-            txb_GbxTab02_01_42.Focus();
-            txb_GbxTab02_01_42.Text = "";
-            txb_GbxTab02_01_51.Focus();
-            txb_GbxTab02_01_51.Text = "";
-            txb_GbxTab02_01_52.Focus();
-            txb_GbxTab02_01_52.Text = "";
-            txb_GbxTab02_02_11.Focus();
-            txb_GbxTab02_02_11.Text = "0";
-            txb_GbxTab02_02_12.Focus();
-            txb_GbxTab02_02_12.Text = "0.00";
-            txb_GbxTab02_02_13.Focus();
-            txb_GbxTab02_02_13.Text = "100";
-            txb_GbxTab02_02_14.Focus();
-            txb_GbxTab02_02_14.Text = "0";
-            txb_GbxTab02_02_21.Focus();
-            txb_GbxTab02_02_21.Text = "0";
-            txb_GbxTab02_02_22.Focus();
-            txb_GbxTab02_02_22.Text = "0.00";
-            txb_GbxTab02_02_23.Focus();
-            txb_GbxTab02_02_23.Text = "0";
-            txb_GbxTab02_02_24.Focus();
-            txb_GbxTab02_02_24.Text = "0";
-            txb_GbxTab02_02_31.Focus();
-            txb_GbxTab02_02_31.Text = "";
-            txb_GbxTab02_02_32.Focus();
-            txb_GbxTab02_02_32.Text = "";
-            txb_GbxTab02_02_33.Focus();
-            txb_GbxTab02_02_33.Text = "";
-            txb_GbxTab02_02_34.Focus();
-            txb_GbxTab02_02_34.Text = "";
-            txb_GbxTab02_02_41.Focus();
-            txb_GbxTab02_02_41.Text = "加温加湿器";
-            txb_GbxTab02_02_42.Focus();
-            txb_GbxTab02_02_42.Text = "";
-            txb_GbxTab02_02_51.Focus();
-            txb_GbxTab02_02_51.Text = "";
-            txb_GbxTab02_02_52.Focus();
-            txb_GbxTab02_02_52.Text = "";
-            txb_GbxTab02_03_11.Focus();
-            txb_GbxTab02_03_11.Text = "0";
-            txb_GbxTab02_03_12.Focus();
-            txb_GbxTab02_03_12.Text = "0.00";
-            txb_GbxTab02_03_13.Focus();
-            txb_GbxTab02_03_13.Text = "100";
-            txb_GbxTab02_03_14.Focus();
-            txb_GbxTab02_03_14.Text = "0";
-            txb_GbxTab02_03_21.Focus();
-            txb_GbxTab02_03_21.Text = "0";
-            txb_GbxTab02_03_22.Focus();
-            txb_GbxTab02_03_22.Text = "0.00";
-            txb_GbxTab02_03_23.Focus();
-            txb_GbxTab02_03_23.Text = "0";
-            txb_GbxTab02_03_24.Focus();
-            txb_GbxTab02_03_24.Text = "0";
-            txb_GbxTab02_03_31.Focus();
-            txb_GbxTab02_03_31.Text = "";
-            txb_GbxTab02_03_32.Focus();
-            txb_GbxTab02_03_32.Text = "";
-            txb_GbxTab02_03_33.Focus();
-            txb_GbxTab02_03_33.Text = "";
-            txb_GbxTab02_03_34.Focus();
-            txb_GbxTab02_03_34.Text = "";
-            txb_GbxTab02_03_41.Focus();
-            txb_GbxTab02_03_41.Text = "吸引器(内蔵電源)";
-            txb_GbxTab02_03_42.Focus();
-            txb_GbxTab02_03_42.Text = "";
-            txb_GbxTab02_03_51.Focus();
-            txb_GbxTab02_03_51.Text = "";
-            txb_GbxTab02_03_52.Focus();
-            txb_GbxTab02_03_52.Text = "";
-            txb_GbxTab02_04_11.Focus();
-            txb_GbxTab02_04_11.Text = "0";
-            txb_GbxTab02_04_12.Focus();
-            txb_GbxTab02_04_12.Text = "0.00";
-            txb_GbxTab02_04_13.Focus();
-            txb_GbxTab02_04_13.Text = "100";
-            txb_GbxTab02_04_14.Focus();
-            txb_GbxTab02_04_14.Text = "0";
-            txb_GbxTab02_04_21.Focus();
-            txb_GbxTab02_04_21.Text = "0";
-            txb_GbxTab02_04_22.Focus();
-            txb_GbxTab02_04_22.Text = "0";
-            txb_GbxTab02_04_23.Focus();
-            txb_GbxTab02_04_23.Text = "";
-            txb_GbxTab02_04_24.Focus();
-            txb_GbxTab02_04_24.Text = "";
-            txb_GbxTab02_04_31.Focus();
-            txb_GbxTab02_04_31.Text = "";
-            txb_GbxTab02_04_32.Focus();
-            txb_GbxTab02_04_32.Text = "";
-            txb_GbxTab02_04_33.Focus();
-            txb_GbxTab02_04_33.Text = "";
-            txb_GbxTab02_04_34.Focus();
-            txb_GbxTab02_04_34.Text = "";
-            txb_GbxTab02_04_41.Focus();
-            txb_GbxTab02_04_41.Text = "可搬型発電機";
-            txb_GbxTab02_04_42.Focus();
-            txb_GbxTab02_04_42.Text = "";
-            txb_GbxTab02_04_51.Focus();
-            txb_GbxTab02_04_51.Text = "";
-            txb_GbxTab02_04_52.Focus();
-            txb_GbxTab02_04_52.Text = "";
-            txb_GbxTab02_05_11.Focus();
-            txb_GbxTab02_05_11.Text = "0";
-            txb_GbxTab02_05_12.Focus();
-            txb_GbxTab02_05_12.Text = "0.00";
-            txb_GbxTab02_05_13.Focus();
-            txb_GbxTab02_05_13.Text = "100";
-            txb_GbxTab02_05_14.Focus();
-            txb_GbxTab02_05_14.Text = "0";
-            txb_GbxTab02_05_21.Focus();
-            txb_GbxTab02_05_21.Text = "0";
-            txb_GbxTab02_05_22.Focus();
-            txb_GbxTab02_05_22.Text = "0.00";
-            txb_GbxTab02_05_23.Focus();
-            txb_GbxTab02_05_23.Text = "0";
-            txb_GbxTab02_05_24.Focus();
-            txb_GbxTab02_05_24.Text = "0";
-            txb_GbxTab02_05_31.Focus();
-            txb_GbxTab02_05_31.Text = "";
-            txb_GbxTab02_05_32.Focus();
-            txb_GbxTab02_05_32.Text = "";
-            txb_GbxTab02_05_33.Focus();
-            txb_GbxTab02_05_33.Text = "";
-            txb_GbxTab02_05_34.Focus();
-            txb_GbxTab02_05_34.Text = "";
-            txb_GbxTab02_05_41.Focus();
-            txb_GbxTab02_05_41.Text = "汎用蓄電池";
-            txb_GbxTab02_05_42.Focus();
-            txb_GbxTab02_05_42.Text = "";
-            txb_GbxTab02_05_51.Focus();
-            txb_GbxTab02_05_51.Text = "";
-            txb_GbxTab02_05_52.Focus();
-            txb_GbxTab02_05_52.Text = "";
-            cmb_GbxTab02_05_01.SelectedIndex = 0;
-            cmb_GbxTab02_05_02.SelectedIndex = 0;
-            txb_GbxTab02_06_11.Focus();
-            txb_GbxTab02_06_11.Text = "0";
-            txb_GbxTab02_06_12.Focus();
-            txb_GbxTab02_06_12.Text = "0.00";
-            txb_GbxTab02_06_13.Focus();
-            txb_GbxTab02_06_13.Text = "100";
-            txb_GbxTab02_06_14.Focus();
-            txb_GbxTab02_06_14.Text = "0";
-            txb_GbxTab02_06_21.Focus();
-            txb_GbxTab02_06_21.Text = "0";
-            txb_GbxTab02_06_22.Focus();
-            txb_GbxTab02_06_22.Text = "0.00";
-            txb_GbxTab02_06_23.Focus();
-            txb_GbxTab02_06_23.Text = "0";
-            txb_GbxTab02_06_24.Focus();
-            txb_GbxTab02_06_24.Text = "0";
-            txb_GbxTab02_06_31.Focus();
-            txb_GbxTab02_06_31.Text = "";
-            txb_GbxTab02_06_32.Focus();
-            txb_GbxTab02_06_32.Text = "";
-            txb_GbxTab02_06_33.Focus();
-            txb_GbxTab02_06_33.Text = "";
-            txb_GbxTab02_06_34.Focus();
-            txb_GbxTab02_06_34.Text = "";
-            txb_GbxTab02_06_41.Focus();
-            txb_GbxTab02_06_41.Text = "専用蓄電池";
-            txb_GbxTab02_06_42.Focus();
-            txb_GbxTab02_06_42.Text = "";
-            txb_GbxTab02_06_51.Focus();
-            txb_GbxTab02_06_51.Text = "";
-            txb_GbxTab02_06_52.Focus();
-            txb_GbxTab02_06_52.Text = "";
-            cmb_GbxTab02_06_01.SelectedIndex = 0;
-            cmb_GbxTab02_06_02.SelectedIndex = 1;
-            txb_GbxTab02_07_11.Focus();
-            txb_GbxTab02_07_11.Text = "0";
-            txb_GbxTab02_07_12.Focus();
-            txb_GbxTab02_07_12.Text = "0.00";
-            txb_GbxTab02_07_13.Focus();
-            txb_GbxTab02_07_13.Text = "100";
-            txb_GbxTab02_07_14.Focus();
-            txb_GbxTab02_07_14.Text = "0";
-            txb_GbxTab02_07_21.Focus();
-            txb_GbxTab02_07_21.Text = "0";
-            txb_GbxTab02_07_22.Focus();
-            txb_GbxTab02_07_22.Text = "0.00";
-            txb_GbxTab02_07_23.Focus();
-            txb_GbxTab02_07_23.Text = "0";
-            txb_GbxTab02_07_24.Focus();
-            txb_GbxTab02_07_24.Text = "0";
-            txb_GbxTab02_07_31.Focus();
-            txb_GbxTab02_07_31.Text = "";
-            txb_GbxTab02_07_32.Focus();
-            txb_GbxTab02_07_32.Text = "";
-            txb_GbxTab02_07_33.Focus();
-            txb_GbxTab02_07_33.Text = "";
-            txb_GbxTab02_07_34.Focus();
-            txb_GbxTab02_07_34.Text = "";
-            txb_GbxTab02_07_41.Focus();
-            txb_GbxTab02_07_41.Text = "電化製品";
-            txb_GbxTab02_07_42.Focus();
-            txb_GbxTab02_07_42.Text = "";
-            txb_GbxTab02_07_51.Focus();
-            txb_GbxTab02_07_51.Text = "";
-            txb_GbxTab02_07_52.Focus();
-            txb_GbxTab02_07_52.Text = "";
-            txb_GbxTab02_10_11.Focus();
-            txb_GbxTab02_10_11.Text = "7200";
-            txb_GbxTab02_10_12.Focus();
-            txb_GbxTab02_10_12.Text = "15";
-            cmb_GbxTab02_10_01.SelectedIndex = 6;
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea2 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend2 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series2 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea3 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend3 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series3 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea4 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend4 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series4 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea5 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend5 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series5 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea6 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend6 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series6 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea7 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend7 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series7 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea8 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend8 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series series8 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea9 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.lbl_Graph_Volume_Respirator = new System.Windows.Forms.Label();
+            this.chart_Graph_OnOff_RspJiritsu = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Rate_Energy = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Rate_Ventiration = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Rate_PowerSource = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Scale = new System.Windows.Forms.Label();
+            this.lbl_Graph_OnOff_Respirator = new System.Windows.Forms.Label();
+            this.lbl_Graph_OnOff_Fuel_Fillin = new System.Windows.Forms.Label();
+            this.chart_Graph_OnOff_Fuel_Fillin = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_Watt_SpcBat = new System.Windows.Forms.Label();
+            this.lbl_Graph_Watt_NrmBat = new System.Windows.Forms.Label();
+            this.chart_Graph_Watt_SpcBat = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Watt_NrmBat = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Scales = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_OnOff_SpcBat = new System.Windows.Forms.Label();
+            this.lbl_Graph_OnOff_NrmBat = new System.Windows.Forms.Label();
+            this.chart_Graph_OnOff_SpcBat = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_OnOff_NrmBat = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_Watt_Generator = new System.Windows.Forms.Label();
+            this.chart_Graph_Watt_Generator = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_Volume_Suction = new System.Windows.Forms.Label();
+            this.chart_Graph_Volume_Suction = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_Volume_Hudemifier = new System.Windows.Forms.Label();
+            this.chart_Graph_Volume_Hudemifier = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_OnOff_Hudemifier = new System.Windows.Forms.Label();
+            this.chart_Graph_OnOff_Hudemifier = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_Volume_SpcBatt = new System.Windows.Forms.Label();
+            this.lbl_Graph_Volume_NrmBatt = new System.Windows.Forms.Label();
+            this.lbl_Graph_Volume_GenFuel = new System.Windows.Forms.Label();
+            this.lbl_Graph_OnOff_Generator = new System.Windows.Forms.Label();
+            this.lbl_Graph_OnOff_ElecProduct = new System.Windows.Forms.Label();
+            this.lbl_Graph_OnOff_Suction = new System.Windows.Forms.Label();
+            this.lbl_Graph_OnOff_BVM = new System.Windows.Forms.Label();
+            this.txb_Graph_09 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_08 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_07 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_06 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_05 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_04 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_03 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_01 = new System.Windows.Forms.TextBox();
+            this.txb_Graph_02 = new System.Windows.Forms.TextBox();
+            this.chart_Graph_Volume_SpcBatt = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Volume_NrmBatt = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Volume_GenFuel = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_OnOff_Generator = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_OnOff_ElecProduct = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_OnOff_Suction = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_OnOff_BVM = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_Volume_Respirator = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lbl_Graph_Volume_Oxygen = new System.Windows.Forms.Label();
+            this.chart_Graph_Volume_Oxygen = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_Graph_OnOff_Respirator = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.grb_Tab2_03 = new System.Windows.Forms.GroupBox();
+            this.chx_GbxTab02_03_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_03_34 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_31 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_Sub_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_Sub_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_Sub_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_Sub_21 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_03_34 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_03_Sub_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_03_Sub_13 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_03_14 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_03_Sub_12 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_03_24 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_22 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_03_Sub_11 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_03_13 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_11 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_03_12 = new System.Windows.Forms.TextBox();
+            this.txb_HTML = new System.Windows.Forms.TextBox();
+            this.txb_Log = new System.Windows.Forms.TextBox();
+            this.txb_Summary = new System.Windows.Forms.TextBox();
+            this.dataGridView2 = new System.Windows.Forms.DataGridView();
+            this.txb_ProcDisplay = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_01 = new System.Windows.Forms.GroupBox();
+            this.chx_GbxTab02_01_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_01_34 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_31 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_Sub_32 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_01_34 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_01_Sub_33 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_01_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_01_Sub_31 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_Sub_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_Sub_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_Sub_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_Sub_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_Sub_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_01_Sub_13 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_01_14 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_01_Sub_12 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_01_24 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_22 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_01_Sub_11 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_01_13 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_11 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_01_12 = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_02 = new System.Windows.Forms.GroupBox();
+            this.chx_GbxTab02_02_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_02_34 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_31 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_Sub_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_Sub_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_Sub_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_Sub_21 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_02_34 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_02_Sub_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_02_Sub_13 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_02_14 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_02_Sub_12 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_02_24 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_22 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_02_Sub_11 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_02_13 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_11 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_02_12 = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_07 = new System.Windows.Forms.GroupBox();
+            this.chx_GbxTab02_07_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_07_34 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_31 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_Sub_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_07_Sub_23 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_07_34 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_07_Sub_14 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_07_14 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_24 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_22 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_13 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_11 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_07_12 = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_04 = new System.Windows.Forms.GroupBox();
+            this.chx_GbxTab02_04_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_04_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_34 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_31 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_Sub_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_Sub_12 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_04_12 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_04_Sub_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_Sub_21 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_04_34 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_04_Sub_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_04_Sub_13 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_04_14 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_24 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_22 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_13 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_04_11 = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_05 = new System.Windows.Forms.GroupBox();
+            this.cmb_GbxTab02_05_02 = new System.Windows.Forms.ComboBox();
+            this.cmb_GbxTab02_05_01 = new System.Windows.Forms.ComboBox();
+            this.lbl_GbxTab02_05_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_31 = new System.Windows.Forms.Label();
+            this.chx_GbxTab02_05_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_05_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_34 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_Sub_12 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_05_12 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_05_Sub_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_Sub_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_Sub_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_Sub_21 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_05_34 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_05_Sub_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_05_Sub_13 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_05_14 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_24 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_22 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_05_Sub_11 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_05_13 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_05_11 = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_06 = new System.Windows.Forms.GroupBox();
+            this.cmb_GbxTab02_06_02 = new System.Windows.Forms.ComboBox();
+            this.cmb_GbxTab02_06_01 = new System.Windows.Forms.ComboBox();
+            this.lbl_GbxTab02_06_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_31 = new System.Windows.Forms.Label();
+            this.chx_GbxTab02_06_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_06_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_34 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_21 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_Sub_12 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_06_12 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_06_Sub_24 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_Sub_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_Sub_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_Sub_21 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_06_34 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_06_Sub_14 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_06_Sub_13 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_06_14 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_24 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_22 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_06_Sub_11 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_06_13 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_06_11 = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_08 = new System.Windows.Forms.GroupBox();
+            this.chx_GbxTab02_08_Use = new System.Windows.Forms.CheckBox();
+            this.grb_Tab2_09 = new System.Windows.Forms.GroupBox();
+            this.chx_GbxTab02_09_Use = new System.Windows.Forms.CheckBox();
+            this.grb_Tab2_10 = new System.Windows.Forms.GroupBox();
+            this.lbl_GbxTab02_10_23 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_22 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_21 = new System.Windows.Forms.Label();
+            this.cmb_GbxTab02_10_01 = new System.Windows.Forms.ComboBox();
+            this.lbl_GbxTab02_10_14 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_10_14 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_13 = new System.Windows.Forms.TextBox();
+            this.chx_GbxTab02_10_Use = new System.Windows.Forms.CheckBox();
+            this.lbl_GbxTab02_10_13 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_33 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_32 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_12 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_52 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_42 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_51 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_31 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_11 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_10_Sub_11 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_10_33 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_32 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_31 = new System.Windows.Forms.TextBox();
+            this.lbl_GbxTab02_10_Sub_12 = new System.Windows.Forms.Label();
+            this.txb_GbxTab02_10_23 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_22 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_12 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_52 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_42 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_51 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_41 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_21 = new System.Windows.Forms.TextBox();
+            this.txb_GbxTab02_10_11 = new System.Windows.Forms.TextBox();
+            this.grb_Tab2_12 = new System.Windows.Forms.GroupBox();
+            this.btn_tab2_12_Function = new System.Windows.Forms.Button();
+            this.lbl_GbxTab02_11_41 = new System.Windows.Forms.Label();
+            this.lbl_GbxTab02_11_Function = new System.Windows.Forms.Label();
+            this.cmb_GbxTab02_12_Function = new System.Windows.Forms.ComboBox();
+            this.txb_GbxTab02_12_41 = new System.Windows.Forms.TextBox();
+            this.btn_tab2_12_06 = new System.Windows.Forms.Button();
+            this.btn_tab2_12_04 = new System.Windows.Forms.Button();
+            this.chx_GbxTab02_11_Use = new System.Windows.Forms.CheckBox();
+            this.btn_tab2_12_03 = new System.Windows.Forms.Button();
+            this.btn_tab2_12_02 = new System.Windows.Forms.Button();
+            this.btn_tab2_12_01 = new System.Windows.Forms.Button();
+            this.btn_tab2_12_Close = new System.Windows.Forms.Button();
+            this.btn_tab2_12_05 = new System.Windows.Forms.Button();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_RspJiritsu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Rate_Energy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Rate_Ventiration)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Rate_PowerSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_Fuel_Fillin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Watt_SpcBat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Watt_NrmBat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Scales)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_SpcBat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_NrmBat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Watt_Generator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Volume_Suction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Volume_Hudemifier)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_Hudemifier)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Volume_SpcBatt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Volume_NrmBatt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Volume_GenFuel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_Generator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_ElecProduct)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_Suction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_BVM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Volume_Respirator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_Volume_Oxygen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_Graph_OnOff_Respirator)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            this.grb_Tab2_03.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
+            this.grb_Tab2_01.SuspendLayout();
+            this.grb_Tab2_02.SuspendLayout();
+            this.grb_Tab2_07.SuspendLayout();
+            this.grb_Tab2_04.SuspendLayout();
+            this.grb_Tab2_05.SuspendLayout();
+            this.grb_Tab2_06.SuspendLayout();
+            this.grb_Tab2_08.SuspendLayout();
+            this.grb_Tab2_09.SuspendLayout();
+            this.grb_Tab2_10.SuspendLayout();
+            this.grb_Tab2_12.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(1580, 859);
+            this.tabControl1.TabIndex = 0;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.BackColor = System.Drawing.Color.White;
+            this.tabPage1.Controls.Add(this.lbl_Graph_Volume_Respirator);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_RspJiritsu);
+            this.tabPage1.Controls.Add(this.chart_Graph_Rate_Energy);
+            this.tabPage1.Controls.Add(this.chart_Graph_Rate_Ventiration);
+            this.tabPage1.Controls.Add(this.chart_Graph_Rate_PowerSource);
+            this.tabPage1.Controls.Add(this.lbl_Scale);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_Respirator);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_Fuel_Fillin);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_Fuel_Fillin);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Watt_SpcBat);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Watt_NrmBat);
+            this.tabPage1.Controls.Add(this.chart_Graph_Watt_SpcBat);
+            this.tabPage1.Controls.Add(this.chart_Graph_Watt_NrmBat);
+            this.tabPage1.Controls.Add(this.chart_Graph_Scales);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_SpcBat);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_NrmBat);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_SpcBat);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_NrmBat);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Watt_Generator);
+            this.tabPage1.Controls.Add(this.chart_Graph_Watt_Generator);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Volume_Suction);
+            this.tabPage1.Controls.Add(this.chart_Graph_Volume_Suction);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Volume_Hudemifier);
+            this.tabPage1.Controls.Add(this.chart_Graph_Volume_Hudemifier);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_Hudemifier);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_Hudemifier);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Volume_SpcBatt);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Volume_NrmBatt);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Volume_GenFuel);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_Generator);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_ElecProduct);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_Suction);
+            this.tabPage1.Controls.Add(this.lbl_Graph_OnOff_BVM);
+            this.tabPage1.Controls.Add(this.txb_Graph_09);
+            this.tabPage1.Controls.Add(this.txb_Graph_08);
+            this.tabPage1.Controls.Add(this.txb_Graph_07);
+            this.tabPage1.Controls.Add(this.txb_Graph_06);
+            this.tabPage1.Controls.Add(this.txb_Graph_05);
+            this.tabPage1.Controls.Add(this.txb_Graph_04);
+            this.tabPage1.Controls.Add(this.txb_Graph_03);
+            this.tabPage1.Controls.Add(this.txb_Graph_01);
+            this.tabPage1.Controls.Add(this.txb_Graph_02);
+            this.tabPage1.Controls.Add(this.chart_Graph_Volume_SpcBatt);
+            this.tabPage1.Controls.Add(this.chart_Graph_Volume_NrmBatt);
+            this.tabPage1.Controls.Add(this.chart_Graph_Volume_GenFuel);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_Generator);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_ElecProduct);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_Suction);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_BVM);
+            this.tabPage1.Controls.Add(this.chart_Graph_Volume_Respirator);
+            this.tabPage1.Controls.Add(this.lbl_Graph_Volume_Oxygen);
+            this.tabPage1.Controls.Add(this.chart_Graph_Volume_Oxygen);
+            this.tabPage1.Controls.Add(this.chart_Graph_OnOff_Respirator);
+            this.tabPage1.Location = new System.Drawing.Point(4, 29);
+            this.tabPage1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabPage1.Size = new System.Drawing.Size(1572, 826);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "tabPage1";
+            // 
+            // lbl_Graph_Volume_Respirator
+            // 
+            this.lbl_Graph_Volume_Respirator.AutoSize = true;
+            this.lbl_Graph_Volume_Respirator.BackColor = System.Drawing.Color.White;
+            this.lbl_Graph_Volume_Respirator.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Graph_Volume_Respirator.Location = new System.Drawing.Point(6, 111);
+            this.lbl_Graph_Volume_Respirator.Name = "lbl_Graph_Volume_Respirator";
+            this.lbl_Graph_Volume_Respirator.Size = new System.Drawing.Size(106, 14);
+            this.lbl_Graph_Volume_Respirator.TabIndex = 42;
+            this.lbl_Graph_Volume_Respirator.Text = "人工呼吸器電池残量";
+            this.lbl_Graph_Volume_Respirator.Visible = false;
+            // 
+            // chart_Graph_OnOff_RspJiritsu
+            // 
+            this.chart_Graph_OnOff_RspJiritsu.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea1.Name = "ChartArea1";
+            this.chart_Graph_OnOff_RspJiritsu.ChartAreas.Add(chartArea1);
+            legend1.Enabled = false;
+            legend1.Name = "Legend1";
+            this.chart_Graph_OnOff_RspJiritsu.Legends.Add(legend1);
+            this.chart_Graph_OnOff_RspJiritsu.Location = new System.Drawing.Point(6, 75);
+            this.chart_Graph_OnOff_RspJiritsu.Name = "chart_Graph_OnOff_RspJiritsu";
+            series1.ChartArea = "ChartArea1";
+            series1.Legend = "Legend1";
+            series1.Name = "Series1";
+            this.chart_Graph_OnOff_RspJiritsu.Series.Add(series1);
+            this.chart_Graph_OnOff_RspJiritsu.Size = new System.Drawing.Size(1410, 30);
+            this.chart_Graph_OnOff_RspJiritsu.TabIndex = 88;
+            this.chart_Graph_OnOff_RspJiritsu.Text = "ZenneLio BlackOut Simulation";
+            // 
+            // chart_Graph_Rate_Energy
+            // 
+            this.chart_Graph_Rate_Energy.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea2.Name = "ChartArea1";
+            this.chart_Graph_Rate_Energy.ChartAreas.Add(chartArea2);
+            legend2.Enabled = false;
+            legend2.Name = "Legend1";
+            this.chart_Graph_Rate_Energy.Legends.Add(legend2);
+            this.chart_Graph_Rate_Energy.Location = new System.Drawing.Point(1337, 619);
+            this.chart_Graph_Rate_Energy.Name = "chart_Graph_Rate_Energy";
+            this.chart_Graph_Rate_Energy.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.Pastel;
+            series2.ChartArea = "ChartArea1";
+            series2.Legend = "Legend1";
+            series2.Name = "Series1";
+            this.chart_Graph_Rate_Energy.Series.Add(series2);
+            this.chart_Graph_Rate_Energy.Size = new System.Drawing.Size(200, 200);
+            this.chart_Graph_Rate_Energy.TabIndex = 87;
+            this.chart_Graph_Rate_Energy.Text = "ZenneLio BlackOut Simulation";
+            this.chart_Graph_Rate_Energy.Visible = false;
+            // 
+            // chart_Graph_Rate_Ventiration
+            // 
+            this.chart_Graph_Rate_Ventiration.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea3.Name = "ChartArea1";
+            this.chart_Graph_Rate_Ventiration.ChartAreas.Add(chartArea3);
+            legend3.Enabled = false;
+            legend3.Name = "Legend1";
+            this.chart_Graph_Rate_Ventiration.Legends.Add(legend3);
+            this.chart_Graph_Rate_Ventiration.Location = new System.Drawing.Point(1337, 207);
+            this.chart_Graph_Rate_Ventiration.Name = "chart_Graph_Rate_Ventiration";
+            this.chart_Graph_Rate_Ventiration.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.Pastel;
+            series3.ChartArea = "ChartArea1";
+            series3.Legend = "Legend1";
+            series3.Name = "Series1";
+            this.chart_Graph_Rate_Ventiration.Series.Add(series3);
+            this.chart_Graph_Rate_Ventiration.Size = new System.Drawing.Size(200, 200);
+            this.chart_Graph_Rate_Ventiration.TabIndex = 86;
+            this.chart_Graph_Rate_Ventiration.Text = "ZenneLio BlackOut Simulation";
+            this.chart_Graph_Rate_Ventiration.Visible = false;
+            // 
+            // chart_Graph_Rate_PowerSource
+            // 
+            this.chart_Graph_Rate_PowerSource.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea4.Name = "ChartArea1";
+            this.chart_Graph_Rate_PowerSource.ChartAreas.Add(chartArea4);
+            legend4.Enabled = false;
+            legend4.Name = "Legend1";
+            this.chart_Graph_Rate_PowerSource.Legends.Add(legend4);
+            this.chart_Graph_Rate_PowerSource.Location = new System.Drawing.Point(1337, 413);
+            this.chart_Graph_Rate_PowerSource.Name = "chart_Graph_Rate_PowerSource";
+            this.chart_Graph_Rate_PowerSource.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.Pastel;
+            series4.ChartArea = "ChartArea1";
+            series4.Legend = "Legend1";
+            series4.Name = "Series1";
+            this.chart_Graph_Rate_PowerSource.Series.Add(series4);
+            this.chart_Graph_Rate_PowerSource.Size = new System.Drawing.Size(200, 200);
+            this.chart_Graph_Rate_PowerSource.TabIndex = 85;
+            this.chart_Graph_Rate_PowerSource.Text = "ZenneLio BlackOut Simulation";
+            this.chart_Graph_Rate_PowerSource.Visible = false;
+            // 
+            // lbl_Scale
+            // 
+            this.lbl_Scale.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.lbl_Scale.AutoSize = true;
+            this.lbl_Scale.BackColor = System.Drawing.Color.White;
+            this.lbl_Scale.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Scale.Location = new System.Drawing.Point(1380, 15);
+            this.lbl_Scale.Name = "lbl_Scale";
+            this.lbl_Scale.Size = new System.Drawing.Size(29, 14);
+            this.lbl_Scale.TabIndex = 62;
+            this.lbl_Scale.Text = "[hr]";
+            // 
+            // lbl_Graph_OnOff_Respirator
+            // 
+            this.lbl_Graph_OnOff_Respirator.AutoSize = true;
+            this.lbl_Graph_OnOff_Respirator.BackColor = System.Drawing.Color.White;
+            this.lbl_Graph_OnOff_Respirator.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Graph_OnOff_Respirator.Location = new System.Drawing.Point(6, 45);
+            this.lbl_Graph_OnOff_Respirator.Name = "lbl_Graph_OnOff_Respirator";
+            this.lbl_Graph_OnOff_Respirator.Size = new System.Drawing.Size(84, 14);
+            this.lbl_Graph_OnOff_Respirator.TabIndex = 64;
+            this.lbl_Graph_OnOff_Respirator.Text = "人工呼吸器動作";
+            this.lbl_Graph_OnOff_Respirator.Visible = false;
+            // 
+            // lbl_Graph_OnOff_Fuel_Fillin
+            // 
+            this.lbl_Graph_OnOff_Fuel_Fillin.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Graph_OnOff_Fuel_Fillin.AutoSize = true;
+            this.lbl_Graph_OnOff_Fuel_Fillin.BackColor = System.Drawing.Color.White;
+            this.lbl_Graph_OnOff_Fuel_Fillin.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Graph_OnOff_Fuel_Fillin.Location = new System.Drawing.Point(6, 425);
+            this.lbl_Graph_OnOff_Fuel_Fillin.Name = "lbl_Graph_OnOff_Fuel_Fillin";
+            this.lbl_Graph_OnOff_Fuel_Fillin.Size = new System.Drawing.Size(106, 14);
+            this.lbl_Graph_OnOff_Fuel_Fillin.TabIndex = 84;
+            this.lbl_Graph_OnOff_Fuel_Fillin.Text = "発電機燃料（給油）";
+            this.lbl_Graph_OnOff_Fuel_Fillin.Visible = false;
+            // 
+            // chart_Graph_OnOff_Fuel_Fillin
+            // 
+            this.chart_Graph_OnOff_Fuel_Fillin.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea5.Name = "ChartArea1";
+            this.chart_Graph_OnOff_Fuel_Fillin.ChartAreas.Add(chartArea5);
+            legend5.Enabled = false;
+            legend5.Name = "Legend1";
+            this.chart_Graph_OnOff_Fuel_Fillin.Legends.Add(legend5);
+            this.chart_Graph_OnOff_Fuel_Fillin.Location = new System.Drawing.Point(6, 425);
+            this.chart_Graph_OnOff_Fuel_Fillin.Name = "chart_Graph_OnOff_Fuel_Fillin";
+            series5.ChartArea = "ChartArea1";
+            series5.Legend = "Legend1";
+            series5.Name = "Series1";
+            this.chart_Graph_OnOff_Fuel_Fillin.Series.Add(series5);
+            this.chart_Graph_OnOff_Fuel_Fillin.Size = new System.Drawing.Size(1410, 20);
+            this.chart_Graph_OnOff_Fuel_Fillin.TabIndex = 83;
+            this.chart_Graph_OnOff_Fuel_Fillin.Text = "ZenneLio BlackOut Simulation";
+            // 
+            // lbl_Graph_Watt_SpcBat
+            // 
+            this.lbl_Graph_Watt_SpcBat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Graph_Watt_SpcBat.AutoSize = true;
+            this.lbl_Graph_Watt_SpcBat.BackColor = System.Drawing.Color.White;
+            this.lbl_Graph_Watt_SpcBat.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Graph_Watt_SpcBat.Location = new System.Drawing.Point(6, 725);
+            this.lbl_Graph_Watt_SpcBat.Name = "lbl_Graph_Watt_SpcBat";
+            this.lbl_Graph_Watt_SpcBat.Size = new System.Drawing.Size(161, 14);
+            this.lbl_Graph_Watt_SpcBat.TabIndex = 82;
+            this.lbl_Graph_Watt_SpcBat.Text = "専用電池消費電力（対最大比）";
+            this.lbl_Graph_Watt_SpcBat.Visible = false;
+            // 
+            // lbl_Graph_Watt_NrmBat
+            // 
+            this.lbl_Graph_Watt_NrmBat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Graph_Watt_NrmBat.AutoSize = true;
+            this.lbl_Graph_Watt_NrmBat.BackColor = System.Drawing.Color.White;
+            this.lbl_Graph_Watt_NrmBat.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Graph_Watt_NrmBat.Location = new System.Drawing.Point(6, 595);
+            this.lbl_Graph_Watt_NrmBat.Name = "lbl_Graph_Watt_NrmBat";
+            this.lbl_Graph_Watt_NrmBat.Size = new System.Drawing.Size(161, 14);
+            this.lbl_Graph_Watt_NrmBat.TabIndex = 81;
+            this.lbl_Graph_Watt_NrmBat.Text = "汎用電池消費電力（対最大比）";
+            this.lbl_Graph_Watt_NrmBat.Visible = false;
+            // 
+            // chart_Graph_Watt_SpcBat
+            // 
+            this.chart_Graph_Watt_SpcBat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea6.Name = "ChartArea1";
+            this.chart_Graph_Watt_SpcBat.ChartAreas.Add(chartArea6);
+            legend6.Enabled = false;
+            legend6.Name = "Legend1";
+            this.chart_Graph_Watt_SpcBat.Legends.Add(legend6);
+            this.chart_Graph_Watt_SpcBat.Location = new System.Drawing.Point(6, 725);
+            this.chart_Graph_Watt_SpcBat.Name = "chart_Graph_Watt_SpcBat";
+            series6.ChartArea = "ChartArea1";
+            series6.Legend = "Legend1";
+            series6.Name = "Series1";
+            this.chart_Graph_Watt_SpcBat.Series.Add(series6);
+            this.chart_Graph_Watt_SpcBat.Size = new System.Drawing.Size(1410, 40);
+            this.chart_Graph_Watt_SpcBat.TabIndex = 80;
+            this.chart_Graph_Watt_SpcBat.Text = "ZenneLio BlackOut Simulation";
+            // 
+            // chart_Graph_Watt_NrmBat
+            // 
+            this.chart_Graph_Watt_NrmBat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea7.Name = "ChartArea1";
+            this.chart_Graph_Watt_NrmBat.ChartAreas.Add(chartArea7);
+            legend7.Enabled = false;
+            legend7.Name = "Legend1";
+            this.chart_Graph_Watt_NrmBat.Legends.Add(legend7);
+            this.chart_Graph_Watt_NrmBat.Location = new System.Drawing.Point(6, 595);
+            this.chart_Graph_Watt_NrmBat.Name = "chart_Graph_Watt_NrmBat";
+            series7.ChartArea = "ChartArea1";
+            series7.Legend = "Legend1";
+            series7.Name = "Series1";
+            this.chart_Graph_Watt_NrmBat.Series.Add(series7);
+            this.chart_Graph_Watt_NrmBat.Size = new System.Drawing.Size(1410, 40);
+            this.chart_Graph_Watt_NrmBat.TabIndex = 79;
+            this.chart_Graph_Watt_NrmBat.Text = "ZenneLio BlackOut Simulation";
+            // 
+            // chart_Graph_Scales
+            // 
+            this.chart_Graph_Scales.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea8.Name = "ChartArea1";
+            this.chart_Graph_Scales.ChartAreas.Add(chartArea8);
+            legend8.Enabled = false;
+            legend8.Name = "Legend1";
+            this.chart_Graph_Scales.Legends.Add(legend8);
+            this.chart_Graph_Scales.Location = new System.Drawing.Point(6, -2);
+            this.chart_Graph_Scales.Name = "chart_Graph_Scales";
+            series8.ChartArea = "ChartArea1";
+            series8.Legend = "Legend1";
+            series8.Name = "Series1";
+            this.chart_Graph_Scales.Series.Add(series8);
+            this.chart_Graph_Scales.Size = new System.Drawing.Size(1410, 15);
+            this.chart_Graph_Scales.TabIndex = 61;
+            this.chart_Graph_Scales.Text = "ZenneLio BlackOut Simulation";
+            // 
+            // lbl_Graph_OnOff_SpcBat
+            // 
+            this.lbl_Graph_OnOff_SpcBat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Graph_OnOff_SpcBat.AutoSize = true;
+            this.lbl_Graph_OnOff_SpcBat.BackColor = System.Drawing.Color.White;
+            this.lbl_Graph_OnOff_SpcBat.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Graph_OnOff_SpcBat.Location = new System.Drawing.Point(6, 705);
+            this.lbl_Graph_OnOff_SpcBat.Name = "lbl_Graph_OnOff_SpcBat";
+            this.lbl_Graph_OnOff_SpcBat.Size = new System.Drawing.Size(95, 14);
+            this.lbl_Graph_OnOff_SpcBat.TabIndex = 78;
+            this.lbl_Graph_OnOff_SpcBat.Text = "専用電池（動作）";
+            this.lbl_Graph_OnOff_SpcBat.Visible = false;
+            // 
+            // lbl_Graph_OnOff_NrmBat
+            // 
+            this.lbl_Graph_OnOff_NrmBat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Graph_OnOff_NrmBat.AutoSize = true;
+            this.lbl_Graph_OnOff_NrmBat.BackColor = System.Drawing.Color.White;
+            this.lbl_Graph_OnOff_NrmBat.Font = new System.Drawing.Font("Meiryo UI", 8F);
+            this.lbl_Graph_OnOff_NrmBat.Location = new System.Drawing.Point(6, 575);
+            this.lbl_Graph_OnOff_NrmBat.Name = "lbl_Graph_OnOff_NrmBat";
+            this.lbl_Graph_OnOff_NrmBat.Size = new System.Drawing.Size(95, 14);
+            this.lbl_Graph_OnOff_NrmBat.TabIndex = 77;
+            this.lbl_Graph_OnOff_NrmBat.Text = "汎用電池（動作）";
+            this.lbl_Graph_OnOff_NrmBat.Visible = false;
+            // 
+            // chart_Graph_OnOff_SpcBat
+            // 
+            this.chart_Graph_OnOff_SpcBat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            chartArea9.Name = "ChartArea1";
+            this.chart_Graph_OnOff_SpcBat.ChartAreas.Add(chartArea9);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
         }
     }
 }
