@@ -223,14 +223,14 @@ namespace ZenneLio
                             //経過時間を取得する
                             TimeSpan TimeSpan01 = StopWatch01.Elapsed;
 
-                            string str_Temporary_01 = "";
+                            string str_Result_Message = "";
                             // int.Parse throws on non-integer text, and here it runs inside
                             // finally. It relies on the Leave handler of txb_GbxTab02_10_11 having
                             // left an integer.
                             int_Result_TotalTimeSpan = int.Parse(txb_GbxTab02_10_11.Text);
                             // This shows hours and minutes only, with no days. For example, 4320
                             // gives 72時間0分( 4320分間).
-                            str_Temporary_01 = " - シミュレーション対象期間 = " + (int_Result_TotalTimeSpan / 60).ToString() + "時間" +
+                            str_Result_Message = " - シミュレーション対象期間 = " + (int_Result_TotalTimeSpan / 60).ToString() + "時間" +
                                                                                 (int_Result_TotalTimeSpan % 60).ToString() + "分(" +
                                                                                 string.Format("{0,4}", int_Result_TotalTimeSpan) + "分間)\r\n" +
                                 " - シミュレーション実施種類 = " + int_ExportMode.ToString() + "種類\r\n" +
@@ -240,9 +240,9 @@ namespace ZenneLio
                                                                    string.Format("{0}", TimeSpan01.Milliseconds) + Properties.Resources.str_Text_Time_Millisecond;
 
                             // The newest result goes on top of the log.
-                            txb_ProcDisplay.Text = System.DateTime.Now + "\r\n" + str_Temporary_01 + "\r\n" + txb_ProcDisplay.Text;
+                            txb_ProcDisplay.Text = System.DateTime.Now + "\r\n" + str_Result_Message + "\r\n" + txb_ProcDisplay.Text;
 
-                            System.Windows.Forms.MessageBox.Show(btn_tab2_12_02.Text + "処理を終えました。\r\n\r\n" + str_Temporary_01,
+                            System.Windows.Forms.MessageBox.Show(btn_tab2_12_02.Text + "処理を終えました。\r\n\r\n" + str_Result_Message,
                                 Properties.Resources.str_Message_Box_Title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 
                             tabControl1.SelectedIndex = 1;

@@ -511,38 +511,38 @@ namespace ZenneLio
 
                 // Left column: battery run time is always listed. The generator period and the two
                 // battery capacities are added only when their use boxes are checked.
-                String str_Temporary_01 = @"人工呼吸器内蔵電池動作期間：" + txb_GbxTab02_01_11.Text + @"分<br>";
+                String str_HTML_Left_Column = @"人工呼吸器内蔵電池動作期間：" + txb_GbxTab02_01_11.Text + @"分<br>";
                 if (chx_GbxTab02_04_Use.Checked)
-                    str_Temporary_01 += @"発電機動作期間：" + txb_GbxTab02_04_11.Text + @"分<br>";
+                    str_HTML_Left_Column += @"発電機動作期間：" + txb_GbxTab02_04_11.Text + @"分<br>";
 
                 if (chx_GbxTab02_05_Use.Checked)
-                    str_Temporary_01 += @"汎用蓄電池容量：" + txb_GbxTab02_05_11.Text + @"ワット時<br>";
+                    str_HTML_Left_Column += @"汎用蓄電池容量：" + txb_GbxTab02_05_11.Text + @"ワット時<br>";
 
                 if (chx_GbxTab02_06_Use.Checked)
-                    str_Temporary_01 += @"専用蓄電池容量：" + txb_GbxTab02_06_11.Text + @"ワット時<br>";
+                    str_HTML_Left_Column += @"専用蓄電池容量：" + txb_GbxTab02_06_11.Text + @"ワット時<br>";
 
                 // Right column: the special-battery line and its humidifier sub-line (02) and
                 // general-battery sub-line (05) appear only when box 06 is checked. The second
                 // general-battery line needs boxes 05 and 03 and does not depend on 06.
-                String str_Temporary_02 = "";
+                String str_HTML_Right_Column = "";
                 if (chx_GbxTab02_06_Use.Checked)
                 {
-                    str_Temporary_02 = grb_Tab2_06.Text + @"は" + cmb_GbxTab02_06_01.Text + @"<br>";
+                    str_HTML_Right_Column = grb_Tab2_06.Text + @"は" + cmb_GbxTab02_06_01.Text + @"<br>";
                     if (chx_GbxTab02_02_Use.Checked)
                     {
-                        str_Temporary_02 += grb_Tab2_06.Text + @"は" + cmb_GbxTab02_06_02.Text + @"<br>";
+                        str_HTML_Right_Column += grb_Tab2_06.Text + @"は" + cmb_GbxTab02_06_02.Text + @"<br>";
                     }
                     if (chx_GbxTab02_05_Use.Checked)
                     {
-                        str_Temporary_02 += grb_Tab2_05.Text + @"は" + cmb_GbxTab02_05_01.Text + @"<br>";
+                        str_HTML_Right_Column += grb_Tab2_05.Text + @"は" + cmb_GbxTab02_05_01.Text + @"<br>";
                     }
                 }
 
                 if (chx_GbxTab02_05_Use.Checked && chx_GbxTab02_03_Use.Checked)
                 {
-                    str_Temporary_02 += grb_Tab2_05.Text + @"は" + cmb_GbxTab02_05_02.Text + @"<br>";
+                    str_HTML_Right_Column += grb_Tab2_05.Text + @"は" + cmb_GbxTab02_05_02.Text + @"<br>";
                 }
-                file_HTML_write.WriteLine(@"<br><table border='0' align=""center""><tr><td valign=""top"">" + str_Temporary_01 + @"</td><td width=""30""> </td><td valign=""top"">" + str_Temporary_02 + @"</td></tr></table>");
+                file_HTML_write.WriteLine(@"<br><table border='0' align=""center""><tr><td valign=""top"">" + str_HTML_Left_Column + @"</td><td width=""30""> </td><td valign=""top"">" + str_HTML_Right_Column + @"</td></tr></table>");
 
 
 

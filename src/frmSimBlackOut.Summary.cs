@@ -583,25 +583,25 @@ namespace ZenneLio {
                 txb_HTML.Text = txb_HTML.Text + "\r\n<div style=\"page-break-after: always;\"></div>";
 
                 //発電概況
-                int int_Temporary_01 = int_Result_Generator_00_25 + int_Result_Generator_25_50 + int_Result_Generator_50_75 + int_Result_Generator_75_99;
+                int int_Result_Generator_Total = int_Result_Generator_00_25 + int_Result_Generator_25_50 + int_Result_Generator_50_75 + int_Result_Generator_75_99;
                 //汎充率
-                int int_Temporary_02 = int_Result_NormalBatt_00_25 + int_Result_NormalBatt_25_50 + int_Result_NormalBatt_50_75 + int_Result_NormalBatt_75_99;
+                int int_Result_NormalBatt_Total = int_Result_NormalBatt_00_25 + int_Result_NormalBatt_25_50 + int_Result_NormalBatt_50_75 + int_Result_NormalBatt_75_99;
                 // The power-overview heading, the anchor and the back-to-top link are added only
                 // if the generator or the general-purpose battery has at least one banded minute.
                 // Otherwise the whole section is left out.
-                if (int_Temporary_01 > 0 || int_Temporary_02 > 0) {
+                if (int_Result_Generator_Total > 0 || int_Result_NormalBatt_Total > 0) {
                     txb_HTML.Text = txb_HTML.Text + "<div align=\"right\"><a href=\"#top\"><p class=\"no-print\"><br><br>" + str_LinkName_PageTop + "<br><br></p></a></div><br>\r\n\r\n\r\n\r\n";
 
                     txb_HTML.Text = txb_HTML.Text + "<a name=\"sepw\"></a>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "<h2>電源概況</h2>\r\n<table border='0'  cellpadding='3'>\r\n";
                 }
 
-                if (int_Temporary_01 > 0) {
-                    txb_HTML.Text = txb_HTML.Text + "　発電機は" + int_Temporary_01.ToString() + "分間（" + (int_Temporary_01 / 60).ToString() + "時間" + (int_Temporary_01 % 60).ToString() + "分）稼働するシミュレーションでした。";
+                if (int_Result_Generator_Total > 0) {
+                    txb_HTML.Text = txb_HTML.Text + "　発電機は" + int_Result_Generator_Total.ToString() + "分間（" + (int_Result_Generator_Total / 60).ToString() + "時間" + (int_Result_Generator_Total % 60).ToString() + "分）稼働するシミュレーションでした。";
                     // The bands measure load, so the two lower bands (<0.50) mean at least 50%
                     // headroom. Integer halving: with 101 running minutes, more than 50 low-load
                     // minutes are needed.
-                    if (int_Result_Generator_00_25 + int_Result_Generator_25_50 > int_Temporary_01 / 2) { //どちらかまたは両方が全期間の半分以上
+                    if (int_Result_Generator_00_25 + int_Result_Generator_25_50 > int_Result_Generator_Total / 2) { //どちらかまたは両方が全期間の半分以上
                         txb_HTML.Text = txb_HTML.Text + "発電機稼働期間の半分以上の期間で、出力電力（使用可能負荷）に対して５割以上の余力を残している期間があります。";
                     } else if (int_Result_Generator_00_25 + int_Result_Generator_25_50 > 0) {   //それ以外
                         txb_HTML.Text = txb_HTML.Text + "発電機が稼働している間、出力電力（使用可能負荷）に対して５割以上の余力を残している期間があります。";
@@ -620,20 +620,20 @@ namespace ZenneLio {
                     txb_HTML.Text = txb_HTML.Text + "<tr><td align=\"center\">［分］</td><td align=\"right\">" + int_Result_Generator_75_99.ToString() + "分</td><td align=\"right\">" + int_Result_Generator_50_75.ToString() + "分</td><td align=\"right\">" + int_Result_Generator_25_50.ToString() + "分</td><td align=\"right\">" + int_Result_Generator_00_25.ToString() + "分</td></tr>\r\n";
                     // The divisor is the banded total, not the whole simulation, so the four
                     // percentages add up to 100. The enclosing check guarantees it is nonzero.
-                    txb_HTML.Text = txb_HTML.Text + "<tr><td align=\"center\">［％］</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_75_99) / int_Temporary_01)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_50_75) / int_Temporary_01)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_25_50) / int_Temporary_01)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_00_25) / int_Temporary_01)) + " %</td></tr></table>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr><td align=\"center\">［％］</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_75_99) / int_Result_Generator_Total)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_50_75) / int_Result_Generator_Total)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_25_50) / int_Result_Generator_Total)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_Generator_00_25) / int_Result_Generator_Total)) + " %</td></tr></table>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n<br>\r\n";
                 }
                 //汎用蓄電池稼働率
-                if (int_Temporary_02 > 0) {
-                    txb_HTML.Text = txb_HTML.Text + "　汎用蓄電池を" + int_Temporary_02.ToString() + "分間（" + (int_Temporary_02 / 60).ToString() + "時間" + (int_Temporary_02 % 60).ToString() + "分）利用するシミュレーションでした。";
+                if (int_Result_NormalBatt_Total > 0) {
+                    txb_HTML.Text = txb_HTML.Text + "　汎用蓄電池を" + int_Result_NormalBatt_Total.ToString() + "分間（" + (int_Result_NormalBatt_Total / 60).ToString() + "時間" + (int_Result_NormalBatt_Total % 60).ToString() + "分）利用するシミュレーションでした。";
                     // High-load remark: load of 0.75 or more for more than half the battery-use
                     // minutes (integer half, e.g. 101/2 = 50).
-                    if (int_Result_NormalBatt_75_99 > int_Temporary_02 / 2) {
+                    if (int_Result_NormalBatt_75_99 > int_Result_NormalBatt_Total / 2) {
                         txb_HTML.Text = txb_HTML.Text + "汎用蓄電池の出力の75%以上を使う高負荷の期間が蓄電池使用中の５割以上を占めています。";
                     }
                     // This is not an else: both remarks can appear. It fires when minutes at load
                     // 0.50 or more exceed a quarter of use (e.g. 200/4 = 50).
-                    if (int_Result_NormalBatt_75_99 + int_Result_NormalBatt_50_75 > int_Temporary_02 / 4) {
+                    if (int_Result_NormalBatt_75_99 + int_Result_NormalBatt_50_75 > int_Result_NormalBatt_Total / 4) {
                         txb_HTML.Text = txb_HTML.Text + "汎用蓄電池の使用期間中に最大出力の50%以上の負荷が使われている期間が見られます。";
                     }
                     txb_HTML.Text = txb_HTML.Text + "蓄電池は負荷の大きさと時間でエネルギーが消費されていくため、高負荷状態が多ければ短い時間でエネルギーが枯渇します。電池の出力や容量について検討する事で改善される場合があります。";
@@ -644,11 +644,11 @@ namespace ZenneLio {
                     // As with the generator table, the load bands are listed in reverse under the
                     // headroom headings.
                     txb_HTML.Text = txb_HTML.Text + "<tr><td align=\"center\">［分］</td><td align=\"right\">" + int_Result_NormalBatt_75_99.ToString() + "分</td><td align=\"right\">" + int_Result_NormalBatt_50_75.ToString() + "分</td><td align=\"right\">" + int_Result_NormalBatt_25_50.ToString() + "分</td><td align=\"right\">" + int_Result_NormalBatt_00_25.ToString() + "分</td></tr>\r\n";
-                    txb_HTML.Text = txb_HTML.Text + "<tr><td align=\"center\">［％］</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_75_99) / int_Temporary_02)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_50_75) / int_Temporary_02)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_25_50) / int_Temporary_02)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_00_25) / int_Temporary_02)) + " %</td></tr></table>\r\n";
+                    txb_HTML.Text = txb_HTML.Text + "<tr><td align=\"center\">［％］</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_75_99) / int_Result_NormalBatt_Total)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_50_75) / int_Result_NormalBatt_Total)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_25_50) / int_Result_NormalBatt_Total)) + " %</td><td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(int_Result_NormalBatt_00_25) / int_Result_NormalBatt_Total)) + " %</td></tr></table>\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n<br>\r\n";
                 }
                 //表記
-                if (int_Temporary_01 > 0 || int_Temporary_02 > 0) {
+                if (int_Result_Generator_Total > 0 || int_Result_NormalBatt_Total > 0) {
                     txb_HTML.Text = txb_HTML.Text + "<div align=\"right\"><a href=\"#top\"><p class=\"no-print\"><br><br>" + str_LinkName_PageTop + "<br><br></p></a></div><br>\r\n\r\n\r\n\r\n";
                     txb_HTML.Text = txb_HTML.Text + "\r\n<div style=\"page-break-after: always;\"></div>";
                 }
