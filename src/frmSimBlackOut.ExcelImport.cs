@@ -96,34 +96,34 @@ namespace ZenneLio
                         // its ToString is an empty string, so the IsNullOrEmpty check treats it as
                         // blank. A row or column beyond the used range throws, which skips the
                         // rest of the import, but fields already filled are kept.
-                        _reply = Convert.ToString(ceTable.Rows[1][0].ToString()); // Seal:人工呼吸器：内蔵電池動作期間
+                        _reply = ceTable.Rows[1][0].ToString(); // Seal:人工呼吸器：内蔵電池動作期間
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_11.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：内蔵電池動作期間"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[2][0].ToString()); // Seal:人工呼吸器：充電期間
+                        _reply = ceTable.Rows[2][0].ToString(); // Seal:人工呼吸器：充電期間
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_21.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：充電期間"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[3][0].ToString()); // Seal:人工呼吸器：消費電力
+                        _reply = ceTable.Rows[3][0].ToString(); // Seal:人工呼吸器：消費電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_14.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：消費電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[4][0].ToString()); // Seal:人工呼吸器：毎分酸素消費
+                        _reply = ceTable.Rows[4][0].ToString(); // Seal:人工呼吸器：毎分酸素消費
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_31.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：毎分酸素消費"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[5][0].ToString()); // Seal:人工呼吸器：酸素備蓄量
+                        _reply = ceTable.Rows[5][0].ToString(); // Seal:人工呼吸器：酸素備蓄量
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_33.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：酸素備蓄量"; }
 
                         // The oxygen packing value is read from row 50, column 5, away from the
                         // other ventilator values, which are in column 0.
-                        _reply = Convert.ToString(ceTable.Rows[50][5].ToString()); // Seal:人工呼吸器：酸素荷姿
+                        _reply = ceTable.Rows[50][5].ToString(); // Seal:人工呼吸器：酸素荷姿
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_34.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：酸素荷姿"; }
@@ -132,27 +132,27 @@ namespace ZenneLio
                         // unit, appliances, generator, general battery, dedicated battery. In each
                         // row, column 1 is the name, 5 the model number, 6 the maker and 7 the
                         // remark or graph title.
-                        _reply = Convert.ToString(ceTable.Rows[39][1].ToString()); // Seal:人工呼吸器：機器名称
+                        _reply = ceTable.Rows[39][1].ToString(); // Seal:人工呼吸器：機器名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_42.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：機器名称"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[39][5].ToString()); // Seal:人工呼吸器：型式番号
+                        _reply = ceTable.Rows[39][5].ToString(); // Seal:人工呼吸器：型式番号
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_51.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：型式番号"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[39][6].ToString()); // Seal:人工呼吸器：企業名
+                        _reply = ceTable.Rows[39][6].ToString(); // Seal:人工呼吸器：企業名
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_52.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：企業名"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[39][7].ToString()); // Seal:人工呼吸器：備考欄（グラフ標題）
+                        _reply = ceTable.Rows[39][7].ToString(); // Seal:人工呼吸器：備考欄（グラフ標題）
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_01_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "人工呼吸器：備考欄（グラフ標題）"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[6][0].ToString()); // Seal:加温加湿器：Use or Not
+                        _reply = ceTable.Rows[6][0].ToString(); // Seal:加温加湿器：Use or Not
                         // Only the exact strings "使う" and "不使用" are recognised, so added spaces or
                         // other wording count as unknown. "使う" leaves the checkbox as it is, and
                         // only "不使用" unticks it. An unknown value is logged but does not change
@@ -170,18 +170,18 @@ namespace ZenneLio
                             exception1 = exception1 + "\r\n" + "加温加湿器：Use or Not = Unknown";
                         }
 
-                        _reply = Convert.ToString(ceTable.Rows[7][0].ToString()); // Seal:加温加湿器：充電機能
+                        _reply = ceTable.Rows[7][0].ToString(); // Seal:加温加湿器：充電機能
                         // The built-in battery fields (rows 8 and 9) are read only when the answer
                         // is "ある". For "無い" they are neither read nor reported as blank, and an
                         // unknown answer logs one line instead of two.
                         if (_reply == "ある")
                         {
-                            _reply = Convert.ToString(ceTable.Rows[8][0].ToString()); // Seal:加温加湿器：内蔵電池動作期間
+                            _reply = ceTable.Rows[8][0].ToString(); // Seal:加温加湿器：内蔵電池動作期間
                             if (!string.IsNullOrEmpty(_reply))
                             { txb_GbxTab02_02_11.Text = _reply; }
                             else { exception1 = exception1 + "\r\n" + "加温加湿器：内蔵電池動作期間"; }
 
-                            _reply = Convert.ToString(ceTable.Rows[9][0].ToString()); // Seal:加温加湿器：充電期間
+                            _reply = ceTable.Rows[9][0].ToString(); // Seal:加温加湿器：充電期間
                             if (!string.IsNullOrEmpty(_reply))
                             { txb_GbxTab02_02_21.Text = _reply; }
                             else { exception1 = exception1 + "\r\n" + "加温加湿器：充電期間"; }
@@ -195,32 +195,32 @@ namespace ZenneLio
                             exception1 = exception1 + "\r\n" + "加温加湿器：充電機能有無が不明";
                         }
 
-                        _reply = Convert.ToString(ceTable.Rows[10][0].ToString()); // Seal:加温加湿器：消費電力
+                        _reply = ceTable.Rows[10][0].ToString(); // Seal:加温加湿器：消費電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_02_14.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "加温加湿器：消費電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[40][1].ToString()); // Seal:加温加湿器：機器名称
+                        _reply = ceTable.Rows[40][1].ToString(); // Seal:加温加湿器：機器名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_02_42.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "加温加湿器：機器名称"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[40][5].ToString()); // Seal:加温加湿器：型式番号
+                        _reply = ceTable.Rows[40][5].ToString(); // Seal:加温加湿器：型式番号
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_02_51.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "加温加湿器：型式番号"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[40][6].ToString()); // Seal:加温加湿器：企業名
+                        _reply = ceTable.Rows[40][6].ToString(); // Seal:加温加湿器：企業名
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_02_52.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "加温加湿器：企業名"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[40][7].ToString()); // Seal:加温加湿器：備考欄（グラフ標題）
+                        _reply = ceTable.Rows[40][7].ToString(); // Seal:加温加湿器：備考欄（グラフ標題）
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_02_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "加温加湿器：備考欄（グラフ標題）"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[11][0].ToString()); // Seal:喀痰吸引器：Use or Not
+                        _reply = ceTable.Rows[11][0].ToString(); // Seal:喀痰吸引器：Use or Not
                         if (_reply == "使う")
                         {
                             // Nothing to do;
@@ -235,15 +235,15 @@ namespace ZenneLio
                         }
 
 
-                        _reply = Convert.ToString(ceTable.Rows[12][0].ToString()); // Seal:喀痰吸引器：充電機能
+                        _reply = ceTable.Rows[12][0].ToString(); // Seal:喀痰吸引器：充電機能
                         if (_reply == "ある")
                         {
-                            _reply = Convert.ToString(ceTable.Rows[13][0].ToString()); // Seal:喀痰吸引器：内蔵電池動作期間
+                            _reply = ceTable.Rows[13][0].ToString(); // Seal:喀痰吸引器：内蔵電池動作期間
                             if (!string.IsNullOrEmpty(_reply))
                             { txb_GbxTab02_03_11.Text = _reply; }
                             else { exception1 = exception1 + "\r\n" + "喀痰吸引器：内蔵電池動作期間"; }
 
-                            _reply = Convert.ToString(ceTable.Rows[14][0].ToString()); // Seal:喀痰吸引器：充電期間
+                            _reply = ceTable.Rows[14][0].ToString(); // Seal:喀痰吸引器：充電期間
                             if (!string.IsNullOrEmpty(_reply))
                             { txb_GbxTab02_03_21.Text = _reply; }
                             else { exception1 = exception1 + "\r\n" + "喀痰吸引器：充電期間"; }
@@ -257,42 +257,42 @@ namespace ZenneLio
                             exception1 = exception1 + "\r\n" + "喀痰吸引器：充電機能有無が不明";
                         }
 
-                        _reply = Convert.ToString(ceTable.Rows[15][0].ToString()); // Seal:喀痰吸引器：消費電力
+                        _reply = ceTable.Rows[15][0].ToString(); // Seal:喀痰吸引器：消費電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_03_14.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "喀痰吸引器：消費電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[16][0].ToString()); // Seal:喀痰吸引器：使用周期
+                        _reply = ceTable.Rows[16][0].ToString(); // Seal:喀痰吸引器：使用周期
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_03_24.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "喀痰吸引器：使用周期(頻度)"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[17][0].ToString()); // Seal:喀痰吸引器：単回使用
+                        _reply = ceTable.Rows[17][0].ToString(); // Seal:喀痰吸引器：単回使用
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_03_23.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "喀痰吸引器：単回使用期間"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[41][1].ToString()); // Seal:喀痰吸引器：機器名称
+                        _reply = ceTable.Rows[41][1].ToString(); // Seal:喀痰吸引器：機器名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_03_42.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "喀痰吸引器：機器名称"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[41][5].ToString()); // Seal:喀痰吸引器：型式番号
+                        _reply = ceTable.Rows[41][5].ToString(); // Seal:喀痰吸引器：型式番号
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_03_51.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "喀痰吸引器：型式番号"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[41][6].ToString()); // Seal:喀痰吸引器：企業名
+                        _reply = ceTable.Rows[41][6].ToString(); // Seal:喀痰吸引器：企業名
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_03_52.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "喀痰吸引器：企業名"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[41][7].ToString()); // Seal:喀痰吸引器：備考欄（グラフ標題）
+                        _reply = ceTable.Rows[41][7].ToString(); // Seal:喀痰吸引器：備考欄（グラフ標題）
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_03_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "喀痰吸引器：備考欄（グラフ標題）"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[18][0].ToString()); // Seal:電化製品：Use or Not
+                        _reply = ceTable.Rows[18][0].ToString(); // Seal:電化製品：Use or Not
                         if (_reply == "使う")
                         {
                             // Text_All_Clear_Tab02 unticks the appliances, so "使う" ticks them again.
@@ -307,42 +307,42 @@ namespace ZenneLio
                             exception1 = exception1 + "\r\n" + "電化製品：Use or Not = Unknown";
                         }
 
-                        _reply = Convert.ToString(ceTable.Rows[19][0].ToString()); // Seal:電化製品：消費電力
+                        _reply = ceTable.Rows[19][0].ToString(); // Seal:電化製品：消費電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_07_14.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "電化製品：消費電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[20][0].ToString()); // Seal:電化製品：使用周期
+                        _reply = ceTable.Rows[20][0].ToString(); // Seal:電化製品：使用周期
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_07_24.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "電化製品：使用周期(頻度)"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[21][0].ToString()); // Seal:電化製品：単回使用
+                        _reply = ceTable.Rows[21][0].ToString(); // Seal:電化製品：単回使用
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_07_23.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "電化製品：単回使用期間"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[42][1].ToString()); // Seal:電化製品：機器名称
+                        _reply = ceTable.Rows[42][1].ToString(); // Seal:電化製品：機器名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_07_42.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "電化製品：機器名称"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[42][5].ToString()); // Seal:電化製品：型式番号
+                        _reply = ceTable.Rows[42][5].ToString(); // Seal:電化製品：型式番号
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_07_51.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "電化製品：型式番号"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[42][6].ToString()); // Seal:電化製品：企業名
+                        _reply = ceTable.Rows[42][6].ToString(); // Seal:電化製品：企業名
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_07_52.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "電化製品：企業名"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[42][7].ToString()); // Seal:電化製品：備考欄（グラフ標題）
+                        _reply = ceTable.Rows[42][7].ToString(); // Seal:電化製品：備考欄（グラフ標題）
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_07_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "電化製品：備考欄（グラフ標題）"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[22][0].ToString()); // Seal:発電機：Use or Not
+                        _reply = ceTable.Rows[22][0].ToString(); // Seal:発電機：Use or Not
                         if (_reply == "使う")
                         {
                             // Nothing to do;
@@ -356,43 +356,43 @@ namespace ZenneLio
                             exception1 = exception1 + "\r\n" + "発電機：Use or Not = Unknown";
                         }
 
-                        _reply = Convert.ToString(ceTable.Rows[23][0].ToString()); // Seal:発電機：燃料１回での発電時間
+                        _reply = ceTable.Rows[23][0].ToString(); // Seal:発電機：燃料１回での発電時間
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_04_11.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "発電機：燃料１回での発電時間"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[24][0].ToString()); // Seal:発電機：交換用燃料備蓄量
+                        _reply = ceTable.Rows[24][0].ToString(); // Seal:発電機：交換用燃料備蓄量
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_04_22.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "発電機：交換用燃料備蓄"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[25][0].ToString()); // Seal:発電機：出力電力
+                        _reply = ceTable.Rows[25][0].ToString(); // Seal:発電機：出力電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_04_14.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "発電機：出力電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[43][1].ToString()); // Seal:発電機：機器名称
+                        _reply = ceTable.Rows[43][1].ToString(); // Seal:発電機：機器名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_04_42.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "発電機：機器名称"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[43][5].ToString()); // Seal:発電機：型式番号
+                        _reply = ceTable.Rows[43][5].ToString(); // Seal:発電機：型式番号
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_04_51.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "発電機：型式番号"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[43][6].ToString()); // Seal:発電機：企業名
+                        _reply = ceTable.Rows[43][6].ToString(); // Seal:発電機：企業名
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_04_52.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "発電機：企業名"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[43][7].ToString()); // Seal:発電機：備考欄（グラフ標題）
+                        _reply = ceTable.Rows[43][7].ToString(); // Seal:発電機：備考欄（グラフ標題）
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_04_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "発電機：備考欄（グラフ標題）"; }
 
 
-                        _reply = Convert.ToString(ceTable.Rows[26][0].ToString()); // Seal:汎用蓄電池：Use or Not
+                        _reply = ceTable.Rows[26][0].ToString(); // Seal:汎用蓄電池：Use or Not
                         if (_reply == "使う")
                         {
                             // Nothing to do;
@@ -406,48 +406,48 @@ namespace ZenneLio
                             exception1 = exception1 + "\r\n" + "汎用蓄電池：Use or Not = Unknown";
                         }
 
-                        _reply = Convert.ToString(ceTable.Rows[27][0].ToString()); // Seal:汎用蓄電池：ワット時
+                        _reply = ceTable.Rows[27][0].ToString(); // Seal:汎用蓄電池：ワット時
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_11.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：ワット時"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[28][0].ToString()); // Seal:汎用蓄電池：充電期間
+                        _reply = ceTable.Rows[28][0].ToString(); // Seal:汎用蓄電池：充電期間
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_21.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：充電期間"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[29][0].ToString()); // Seal:汎用蓄電池：消費電力
+                        _reply = ceTable.Rows[29][0].ToString(); // Seal:汎用蓄電池：消費電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_14.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：消費電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[30][0].ToString()); // Seal:汎用蓄電池：供給可能電力
+                        _reply = ceTable.Rows[30][0].ToString(); // Seal:汎用蓄電池：供給可能電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_23.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：供給可能電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[44][1].ToString()); // Seal:汎用蓄電池：機器名称
+                        _reply = ceTable.Rows[44][1].ToString(); // Seal:汎用蓄電池：機器名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_42.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：機器名称"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[44][5].ToString()); // Seal:汎用蓄電池：型式番号
+                        _reply = ceTable.Rows[44][5].ToString(); // Seal:汎用蓄電池：型式番号
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_51.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：型式番号"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[44][6].ToString()); // Seal:汎用蓄電池：企業名
+                        _reply = ceTable.Rows[44][6].ToString(); // Seal:汎用蓄電池：企業名
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_52.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：企業名"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[44][7].ToString()); // Seal:汎用蓄電池：備考欄（グラフ標題）
+                        _reply = ceTable.Rows[44][7].ToString(); // Seal:汎用蓄電池：備考欄（グラフ標題）
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_05_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "汎用蓄電池：備考欄（グラフ標題）"; }
 
 
-                        _reply = Convert.ToString(ceTable.Rows[31][0].ToString()); // Seal:専用蓄電池：Use or Not
+                        _reply = ceTable.Rows[31][0].ToString(); // Seal:専用蓄電池：Use or Not
                         if (_reply == "使う")
                         {
                             // Nothing to do;
@@ -461,48 +461,48 @@ namespace ZenneLio
                             exception1 = exception1 + "\r\n" + "専用蓄電池：Use or Not = Unknown";
                         }
 
-                        _reply = Convert.ToString(ceTable.Rows[32][0].ToString()); // Seal:専用蓄電池：ワット時
+                        _reply = ceTable.Rows[32][0].ToString(); // Seal:専用蓄電池：ワット時
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_11.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：ワット時"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[33][0].ToString()); // Seal:専用蓄電池：充電期間
+                        _reply = ceTable.Rows[33][0].ToString(); // Seal:専用蓄電池：充電期間
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_21.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：充電期間"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[34][0].ToString()); // Seal:専用蓄電池：消費電力
+                        _reply = ceTable.Rows[34][0].ToString(); // Seal:専用蓄電池：消費電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_14.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：消費電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[35][0].ToString()); // Seal:専用蓄電池：供給可能電力
+                        _reply = ceTable.Rows[35][0].ToString(); // Seal:専用蓄電池：供給可能電力
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_23.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：供給可能電力"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[45][1].ToString()); // Seal:専用蓄電池：機器名称
+                        _reply = ceTable.Rows[45][1].ToString(); // Seal:専用蓄電池：機器名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_42.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：機器名称"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[45][5].ToString()); // Seal:専用蓄電池：型式番号
+                        _reply = ceTable.Rows[45][5].ToString(); // Seal:専用蓄電池：型式番号
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_51.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：型式番号"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[45][6].ToString()); // Seal:専用蓄電池：企業名
+                        _reply = ceTable.Rows[45][6].ToString(); // Seal:専用蓄電池：企業名
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_52.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：企業名"; }
 
-                        _reply = Convert.ToString(ceTable.Rows[45][7].ToString()); // Seal:専用蓄電池：備考欄（グラフ標題）
+                        _reply = ceTable.Rows[45][7].ToString(); // Seal:専用蓄電池：備考欄（グラフ標題）
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_06_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "専用蓄電池：備考欄（グラフ標題）"; }
 
                         // The case name comes from row 63, column 4.
-                        _reply = Convert.ToString(ceTable.Rows[63][4].ToString()); // Seal:ケース名称
+                        _reply = ceTable.Rows[63][4].ToString(); // Seal:ケース名称
                         if (!string.IsNullOrEmpty(_reply))
                         { txb_GbxTab02_12_41.Text = _reply; }
                         else { exception1 = exception1 + "\r\n" + "ケース名称空欄"; }
