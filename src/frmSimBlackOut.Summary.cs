@@ -109,7 +109,7 @@ namespace ZenneLio {
 
                 // The row count is the total minutes the respirator ran. It need not be one
                 // continuous stretch, so it can differ from the end time.
-                int_Result_Operation_Respirator = datarow_Shori_A.Select(array => array).Count();
+                int_Result_Operation_Respirator = datarow_Shori_A.Count();
 
                 // With no matching rows the end time stays 0. Indexing [0] on an empty array would
                 // throw, so the guard is required.
@@ -119,7 +119,7 @@ namespace ZenneLio {
 
                 // Minutes where column 1 is exactly 0 count as running on the internal battery.
                 // This count drives the "内蔵電池" chart slice.
-                int_Result_Operation_SelfBattMoving_Respirator = dt_SimEng.Select(dt_SimEng.Columns[1].ColumnName + " = 0").Select(array => array).Count();  //外部電源があるかないか
+                int_Result_Operation_SelfBattMoving_Respirator = dt_SimEng.Select(dt_SimEng.Columns[1].ColumnName + " = 0").Count();  //外部電源があるかないか
 
                 strSearch_Criteria = dt_SimEng.Columns[11].ColumnName + " >0";
                 datarow_Shori_A = dt_SimEng.Select(strSearch_Criteria, dt_SimEng.Columns[0].ColumnName + " Desc");
@@ -206,30 +206,30 @@ namespace ZenneLio {
                 // to 75_99. A null column-5 value matches none of them, so the band sum can fall
                 // short of int_Result_Operation_GeneratorP.
                 strSearch_Criteria = dt_SimEng.Columns[16].ColumnName + " >0 AND " + dt_SimEng.Columns[5].ColumnName + " <0.25";
-                int_Result_Generator_00_25 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_Generator_00_25 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 strSearch_Criteria = dt_SimEng.Columns[16].ColumnName + " >0 AND " + dt_SimEng.Columns[5].ColumnName + " <0.50 AND " + dt_SimEng.Columns[5].ColumnName + " >=0.25";
-                int_Result_Generator_25_50 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_Generator_25_50 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 strSearch_Criteria = dt_SimEng.Columns[16].ColumnName + " >0 AND " + dt_SimEng.Columns[5].ColumnName + " <0.75 AND " + dt_SimEng.Columns[5].ColumnName + " >=0.50";
-                int_Result_Generator_50_75 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_Generator_50_75 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 strSearch_Criteria = dt_SimEng.Columns[16].ColumnName + " >0 AND " + dt_SimEng.Columns[5].ColumnName + " >=0.75";
-                int_Result_Generator_75_99 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_Generator_75_99 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 // These are the same four half-open bands, applied to column 6 for minutes when
                 // column 17 (the general-purpose battery) is above 0.
                 strSearch_Criteria = dt_SimEng.Columns[17].ColumnName + " >0 AND " + dt_SimEng.Columns[6].ColumnName + " <0.25";
-                int_Result_NormalBatt_00_25 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_NormalBatt_00_25 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 strSearch_Criteria = dt_SimEng.Columns[17].ColumnName + " >0 AND " + dt_SimEng.Columns[6].ColumnName + " <0.50 AND " + dt_SimEng.Columns[6].ColumnName + " >=0.25";
-                int_Result_NormalBatt_25_50 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_NormalBatt_25_50 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 strSearch_Criteria = dt_SimEng.Columns[17].ColumnName + " >0 AND " + dt_SimEng.Columns[6].ColumnName + " <0.75 AND " + dt_SimEng.Columns[6].ColumnName + " >=0.50";
-                int_Result_NormalBatt_50_75 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_NormalBatt_50_75 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 strSearch_Criteria = dt_SimEng.Columns[17].ColumnName + " >0 AND " + dt_SimEng.Columns[6].ColumnName + " >=0.75";
-                int_Result_NormalBatt_75_99 = dt_SimEng.Select(strSearch_Criteria).Select(array => array).Count();
+                int_Result_NormalBatt_75_99 = dt_SimEng.Select(strSearch_Criteria).Count();
 
                 //全集計後グラフ化
                 try {
@@ -469,7 +469,7 @@ namespace ZenneLio {
                 // This is the same column-1 = 0 count as
                 // int_Result_Operation_SelfBattMoving_Respirator, recomputed here for the
                 // internal-battery row.
-                dtCount = dt_SimEng.Select(dt_SimEng.Columns[1].ColumnName + " = 0").Select(array => array).Count();
+                dtCount = dt_SimEng.Select(dt_SimEng.Columns[1].ColumnName + " = 0").Count();
                 txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", dtCount) + "分間\t" + string.Format("{0,7:F2}", (100 * Convert.ToDouble(dtCount) / int_Result_TotalTimeSpan)) + "%\t" + str_Header;
                 txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + str_Header + "</td>\r\n<td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(dtCount) / int_Result_TotalTimeSpan)) + "%</td>\r\n<td align=\"right\">" + dtCount.ToString() + "分間</td>\r\n<td align=\"right\">" + (dtCount / 60).ToString() + "時間" + String.Format("{0:D2}", dtCount % 60) + "分</td>\r\n<td align=\"right\">" + (dtCount / 1440).ToString() + "日間 " + String.Format("{0:D2}", dtCount / 60 % 24) + "時間 " + String.Format("{0:D2}", dtCount % 60) + "分</td>\r\n</tr>\r\n\r\n";
 
@@ -483,7 +483,7 @@ namespace ZenneLio {
 
                 str_Header = "人工呼吸器満充電状態";
                 // A minute counts as fully charged when column 20 is at least 1.
-                dtCount = dt_SimEng.Select(dt_SimEng.Columns[20].ColumnName + " >= 1").Select(array => array).Count();
+                dtCount = dt_SimEng.Select(dt_SimEng.Columns[20].ColumnName + " >= 1").Count();
                 txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", dtCount) + "分間\t" + string.Format("{0,7:F2}", (100 * Convert.ToDouble(dtCount) / int_Result_TotalTimeSpan)) + "%\t" + str_Header;
                 txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + str_Header + "</td>\r\n<td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(dtCount) / int_Result_TotalTimeSpan)) + "%</td>\r\n<td align=\"right\">" + dtCount.ToString() + "分間</td>\r\n<td align=\"right\">" + (dtCount / 60).ToString() + "時間" + String.Format("{0:D2}", dtCount % 60) + "分</td>\r\n<td align=\"right\">" + (dtCount / 1440).ToString() + "日間 " + String.Format("{0:D2}", dtCount / 60 % 24) + "時間 " + String.Format("{0:D2}", dtCount % 60) + "分</td>\r\n</tr>\r\n\r\n";
 
@@ -548,7 +548,7 @@ namespace ZenneLio {
                 str_Header = "発電機燃料補給";
                 // Minutes with column 2 above 0 are reported as time spent refuelling the
                 // generator.
-                dtCount = dt_SimEng.Select(dt_SimEng.Columns[2].ColumnName + " > 0").Select(array => array).Count();
+                dtCount = dt_SimEng.Select(dt_SimEng.Columns[2].ColumnName + " > 0").Count();
                 txb_Summary.Text = txb_Summary.Text + "\r\n" + string.Format("{0,4}", dtCount) + "分間\t" + string.Format("{0,7:F2}", (100 * Convert.ToDouble(dtCount) / int_Result_TotalTimeSpan)) + "%\t" + str_Header;
                 if (dtCount > 0) {
                     txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + str_Header + "</td>\r\n<td align=\"right\">" + string.Format("{0:F2}", (100 * Convert.ToDouble(dtCount) / int_Result_TotalTimeSpan)) + "%</td>\r\n<td align=\"right\">" + dtCount.ToString() + "分間</td>\r\n<td align=\"right\">" + (dtCount / 60).ToString() + "時間" + String.Format("{0:D2}", dtCount % 60) + "分</td>\r\n<td align=\"right\">" + (dtCount / 1440).ToString() + "日間 " + String.Format("{0:D2}", dtCount / 60 % 24) + "時間 " + String.Format("{0:D2}", dtCount % 60) + "分</td>\r\n</tr>\r\n\r\n";
@@ -557,7 +557,7 @@ namespace ZenneLio {
                 }
                 // This second row for the same header is a count of rows whose column 2 is exactly
                 // 0, printed as "回" with no percentage.
-                dtCount = dt_SimEng.Select(dt_SimEng.Columns[2].ColumnName + " = 0").Select(array => array).Count();
+                dtCount = dt_SimEng.Select(dt_SimEng.Columns[2].ColumnName + " = 0").Count();
                 txb_Summary.Text = txb_Summary.Text + "\r\n" + dtCount.ToString() + " 回\t \t" + str_Header;
                 txb_HTML.Text = txb_HTML.Text + "<tr>\r\n<td>" + str_Header + "</td>\r\n<td></td>\r\n<td align=\"right\">" + dtCount.ToString() + "回</td>\r\n<td></td>\r\n<td></td>\r\n</tr>\r\n\r\n";
 
