@@ -39,7 +39,7 @@ namespace ZenneLio
 
                 // Only FileName is read from this dialog. It fixes the parent folder below, which
                 // is the desktop plus the unique name.
-                SaveFileDialog saveFileDialog_TXT_File_Path = new SaveFileDialog()
+                SaveFileDialog saveFileDialog_PNG_File_Path = new SaveFileDialog()
                 {
                     FileName = str_Unique_Name,
                     InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
@@ -50,10 +50,10 @@ namespace ZenneLio
                 };
 
                 // もし SaveFileDialogで保存なしでフォルダ指定をするとからの（拡張子なしの）ファイルが出来てしまうので、初期名についてはフルパスで指定しておく。
-                saveFileDialog_TXT_File_Path.FileName = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop), str_Unique_Name);
+                saveFileDialog_PNG_File_Path.FileName = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop), str_Unique_Name);
 
                 //対象フォルダ名
-                string str_Parent_Folder_Name = Path.Combine(Path.GetDirectoryName(saveFileDialog_TXT_File_Path.FileName), str_Unique_Name);
+                string str_Parent_Folder_Name = Path.Combine(Path.GetDirectoryName(saveFileDialog_PNG_File_Path.FileName), str_Unique_Name);
                 // Example: order 3 at 09:30:15 gives Desktop\yyMMdd_093015_ZenneLio_BlkOutSim_03
                 // as the parent folder, and the images go into the child folder named by
                 // str_Childs_Folder_Name. D2 pads to at least two digits, so an order of 100 or

@@ -360,7 +360,7 @@ namespace ZenneLio
             {
                 // Opened with append false, so an existing file is overwritten, in UTF-8. An error
                 // while opening is reported by the catch below.
-                System.IO.StreamWriter file_HTML_write = new System.IO.StreamWriter(var_TextFile_Path, false, System.Text.Encoding.UTF8);
+                System.IO.StreamWriter file_TXT_write = new System.IO.StreamWriter(var_TextFile_Path, false, System.Text.Encoding.UTF8);
                 await System.Threading.Tasks.Task.Delay(1);
 
                 // Slots 1 to 8 hold the eight form rows; slot 0 is never filled.
@@ -582,22 +582,22 @@ namespace ZenneLio
                         return;
                 }
                 // Webform専用設定書式でセーブ
-                file_HTML_write.WriteLine(str_WebForm_Title[0]);
+                file_TXT_write.WriteLine(str_WebForm_Title[0]);
                 for (intRound = 1; intRound <= 8; intRound++)
                 {
                     // Webform専用設定書式でセーブ
                     if (int_Combobox_Index[intRound] == 0)
                     {
-                        file_HTML_write.WriteLine(str_ItemSelectSave[intRound] + ",,," + "False" + ",,");
+                        file_TXT_write.WriteLine(str_ItemSelectSave[intRound] + ",,," + "False" + ",,");
                     }
                     else
                     {
                         // Label and input text are written as they are, between commas.
-                        file_HTML_write.WriteLine(str_ItemSelectSave[intRound] + ",,," + str_Check_Required[intRound] + "," + str_Header_TxLabel[intRound] + "," + str_FillIn_TextBox[intRound]);
+                        file_TXT_write.WriteLine(str_ItemSelectSave[intRound] + ",,," + str_Check_Required[intRound] + "," + str_Header_TxLabel[intRound] + "," + str_FillIn_TextBox[intRound]);
                     }
                 }
-                file_HTML_write.WriteLine(str_WebForm_Title[1]);
-                file_HTML_write.Close();  // ファイルを閉じる
+                file_TXT_write.WriteLine(str_WebForm_Title[1]);
+                file_TXT_write.Close();  // ファイルを閉じる
 
                 txb_ProcDisplay.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + Properties.Resources.str_Message_Process_Success_1 + ":\t" + Properties.Resources.str_Text_File_HTML_WebForm_General + "\r\n"
                     + Properties.Resources.str_Text_File_save_Path + "\r\n" + var_TextFile_Path + "\r\n" + txb_ProcDisplay.Text;
