@@ -1602,9 +1602,12 @@ namespace ZenneLio
                     return;
                 }
 
-                // This replaces the table with a new empty one built from the current titles. Rows
-                // queued before the import are no longer in the list that is shown, sent or saved.
-                await XML_Schema_Setup();
+                // An empty list gets a new table built from the current titles. Rows queued before
+                // the import stay, and the imported rows are added after them.
+                if (dataTable_Manual_Input_List.Rows.Count == 0)
+                {
+                    await XML_Schema_Setup();
+                }
 
                 intRound = 0;
 
@@ -1775,7 +1778,8 @@ namespace ZenneLio
                 await System.Threading.Tasks.Task.Delay(1);
                 txb_ProcDisplay.Text = DateTime.Now + " " + ZenneLio.Properties.Resources.str_Message_Mail_Saved_Standby_field_CSV_Batch + "\t" + ZenneLio.Properties.Resources.str_Text_Number_of_cases_processed_this_time + "\t" + mlCount.ToString() + "\r\n" + txb_ProcDisplay.Text;
 
-                // The grid is bound again because XML_Schema_Setup created a new table above.
+                // The grid is bound again because XML_Schema_Setup may have created a new table
+                // above.
                 dataGridView1.DataSource = dataTable_Manual_Input_List;
                 tabControl1.SelectedIndex = 1;
 

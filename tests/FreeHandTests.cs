@@ -196,20 +196,21 @@ namespace ZenneLio.Tests
         }
 
         [Fact]
-        public void A_CSV_file_adds_one_row_per_line_from_the_chosen_columns()
+        public void A_CSV_file_adds_one_row_per_line_from_the_chosen_columns_after_those_already_waiting()
         {
             Clean();
             var csv = Path.Combine(Ui.TempDir("f7"), "names.csv");
             File.WriteAllText(csv, "1,鈴木,090-1\r\n2,高橋,090-2\r\n", Encoding.GetEncoding(932));
             Open("f7@localhost", f =>
             {
+                Hold(f, "佐藤");
                 Ui.Get<RadioButton>(f, "rdb_All").Checked = true;
                 Ui.Get<ComboBox>(f, "cmbRef_01").SelectedIndex = 2;
                 Ui.Get<ComboBox>(f, "cmbRef_04").SelectedIndex = 3;
                 Box(f, 3).Text = "せき";
                 Ui.Pick(csv);
                 Press(f, "btn_CSV_enter", "OK");
-                Assert.Equal(new[] { "鈴木|安全・無事|せき|090-1", "高橋|安全・無事|せき|090-2" },
+                Assert.Equal(new[] { "佐藤|安全・無事|せき|", "鈴木|安全・無事|せき|090-1", "高橋|安全・無事|せき|090-2" },
                     List(f).Rows.Cast<DataRow>().Select(r => string.Join("|", r[1], r[2], r[3], r[4])));
                 Press(f, "btn_Mail_List_Clear", "Yes");
             });
