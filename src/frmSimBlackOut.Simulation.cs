@@ -232,8 +232,7 @@ namespace ZenneLio
 
             if (double.TryParse(txb_GbxTab02_05_21.Text, out dbl_DataCheck)) { txb_GbxTab02_05_22.Text = string.Format("{0:F2}", (100 / dbl_DataCheck)); }
             else { txb_GbxTab02_05_21.Text = "0"; txb_GbxTab02_05_22.Text = "0.00"; }
-            dbl_Supply_Get_NormalBatt = 1 / dbl_DataCheck;
-            if (dbl_DataCheck > 0) { int_ChargeFnc_NormalBatt = 1; }
+            if (dbl_DataCheck > 0) { int_ChargeFnc_NormalBatt = 1; dbl_Supply_Get_NormalBatt = 1 / dbl_DataCheck; }
 
             // 専用蓄電池 稼働可能残時間を入力すると、使用量を計算して表示
             if (double.TryParse(txb_GbxTab02_06_11.Text, out dbl_DataCheck)) { } else { txb_GbxTab02_06_11.Text = "0"; }
@@ -253,8 +252,7 @@ namespace ZenneLio
             if (double.TryParse(txb_GbxTab02_06_21.Text, out dbl_DataCheck)) { txb_GbxTab02_06_22.Text = string.Format("{0:F2}", (100 / dbl_DataCheck)); }
             else { txb_GbxTab02_06_21.Text = "0"; txb_GbxTab02_06_22.Text = "0.00"; }
 
-            dbl_Supply_Get_SpecialBat = 1 / dbl_DataCheck;
-            if (dbl_DataCheck > 0) { int_ChargeFnc_SpecialBat = 1; }
+            if (dbl_DataCheck > 0) { int_ChargeFnc_SpecialBat = 1; dbl_Supply_Get_SpecialBat = 1 / dbl_DataCheck; }
 
             // 酸素ボンベ1本当たり
             if (double.TryParse(txb_GbxTab02_01_33.Text, out dbl_OxygenTotalVolume)) { }

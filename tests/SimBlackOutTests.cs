@@ -453,5 +453,23 @@ namespace ZenneLio.Tests
                 Assert.Contains("  0時間04分 ［燃料切れ］\r\n  0時間06分 ［動力変更］人工呼吸器専用蓄電池\r\n  0時間07分 ［給油対応済］", log);
             });
         }
+
+        [Fact]
+        public void Batteries_without_a_charge_time_get_no_charge_from_the_generator()
+        {
+            Ui.Reset();
+            Open((f, output, desk) =>
+            {
+                // The generator comes first with one 4-minute tank; both batteries have a 0 charge time.
+                SmallCase(f, "06=on", "06_11=20", "06_13=100", "06_14=500", "06_21=0", "06_23=300",
+                    "05=on", "05_11=20", "05_13=100", "05_14=500", "05_21=0", "05_23=200",
+                    "04=on", "04_11=4", "04_13=100", "04_14=900", "04_21=3", "04_22=0");
+                Combo(f, "10_01").SelectedIndex = 8;
+                var minutes = Simulate(f, output);
+                Assert.Equal(4, Count(minutes, "動作発電機"));
+                Assert.Equal(0, Count(minutes, "動作汎用蓄電池"));
+                Assert.Equal(0, Count(minutes, "動作専用蓄電池"));
+            });
+        }
     }
 }
