@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,6 +33,8 @@ namespace ZenneLio.Tests
             Assert.Contains("line", seen);
             Assert.Contains("freehand", seen);
             Assert.True(top.Visible);
+            // The LINE screen's greeting comes 500 ms after it opened, even once it is closed: it is answered here, not in the next test.
+            Assert.True(Ui.Pump(() => Ui.Boxes.Any(b => b.Contains("ここではLINE"))), "LINE greeting");
             Ui.Check();
             Assert.DoesNotContain(Ui.Boxes, b => b.Contains("[Error]"));
             top.Close();
