@@ -586,19 +586,19 @@ namespace ZenneLio
             finally
             {
                 // This runs after success or failure. It sends a PWD with KeepAlive off so that
-                // the pooled keep-alive connections used by the upload get closed. Its own failure
-                // is only logged.
-                FtpWebRequest ftpReq = (FtpWebRequest)FtpWebRequest.Create(str_FTP_InitialFolder + "/" + "index.html");
-                ftpReq.Credentials = new NetworkCredential(str_FTP_ID, str_FTP_Password);
-                // ftpCredential, when set, overrides the credentials typed into the form for this
-                // closing request only.
-                if (ftpCredential != null) ftpReq.Credentials = ftpCredential;
-
-                    ftpReq.Method = WebRequestMethods.Ftp.PrintWorkingDirectory ;  //PWD;
-                ftpReq.KeepAlive = false;
-
+                // the pooled keep-alive connections used by the upload get closed. Its own failure,
+                // including a host that makes no valid address, is only logged.
                 try
                 {
+                    FtpWebRequest ftpReq = (FtpWebRequest)FtpWebRequest.Create(str_FTP_InitialFolder + "/" + "index.html");
+                    ftpReq.Credentials = new NetworkCredential(str_FTP_ID, str_FTP_Password);
+                    // ftpCredential, when set, overrides the credentials typed into the form for this
+                    // closing request only.
+                    if (ftpCredential != null) ftpReq.Credentials = ftpCredential;
+
+                        ftpReq.Method = WebRequestMethods.Ftp.PrintWorkingDirectory ;  //PWD;
+                    ftpReq.KeepAlive = false;
+
                     using (FtpWebResponse ftpRes = (FtpWebResponse)ftpReq.GetResponse())
                     {
                     }

@@ -215,7 +215,7 @@ namespace ZenneLio.Tests
         }
 
         [Fact]
-        public void With_an_empty_host_the_connection_test_and_the_index_download_report_the_error()
+        public void With_an_empty_host_the_connection_test_the_index_download_and_the_upload_report_the_error()
         {
             Open(w =>
             {
@@ -225,10 +225,14 @@ namespace ZenneLio.Tests
                 Press(w, "btn_WebAccount_Connect");
                 Ui.Pick(local);
                 Press(w, "btn_OfficialSite_Download_Index");
-                Assert.Equal(2, T(w, "txb_ProcDisplay").Text.Split(new[] { "Error information ends here" }, StringSplitOptions.None).Length - 1);
+                T(w, "txb_PostSite_Directory").Text = Site("site");
+                Press(w, "btn_PostSite_Upload");
+                Assert.True(Boxes(4));
+                Assert.Equal(3, T(w, "txb_ProcDisplay").Text.Split(new[] { "Error information ends here" }, StringSplitOptions.None).Length - 1);
+                Assert.Contains("End of FTP upload process.", T(w, "txb_ProcDisplay").Text);
                 Assert.True(w.Visible);
             });
-            Assert.Equal(3, Ui.Boxes.Count);
+            Assert.Equal(4, Ui.Boxes.Count);
             Assert.All(Ui.Boxes.Skip(1), b => Assert.Contains("[Error]", b));
         }
 
