@@ -297,8 +297,8 @@ namespace ZenneLio
                     ftpReq.Method = WebRequestMethods.Ftp.UploadFile;
                     ftpReq.KeepAlive = true;
 
-                    // Binary transfer is the default. Clearing the Ascii checkbox switches to
-                    // ASCII, so the checkbox's meaning is the reverse of its label.
+                    // Binary transfer is the default. Clearing the Ascii checkbox, captioned
+                    // バイナリ転送, switches to ASCII; only its name reads the other way round.
                     ftpReq.UseBinary = true;        // ファイル送信時にbinaryデータ送信モードへ指定 固定
 
                     if(chb_WebAccount_Ascii.Checked == false)
