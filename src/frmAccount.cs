@@ -1053,7 +1053,7 @@ namespace ZenneLio
             try
             {
                 // 基本設定の保存
-                await AccountWrite();
+                if (!await AccountWrite()) { return; }
                 await Language_Adjustment();
                 await PreText();
                 txb_ProcDisplay.Text = DateTime.Now.ToString() + " " + "基本設定保存成功" + "\r\n" + txb_ProcDisplay.Text;
@@ -1415,7 +1415,7 @@ namespace ZenneLio
         }
 
         // アカウント設定のファイル保存機能
-        private async Task AccountWrite()
+        private async Task<bool> AccountWrite()
         {
             try
             {
@@ -1472,6 +1472,7 @@ namespace ZenneLio
                     int_Mail_AutoRecieve = 300;              // (規定値)
                 }
                 Console.WriteLine("暗号文の記録時インターバルタイム" + int_Mail_AutoRecieve.ToString());
+                return true;
             }
             catch (Exception er)
             {
@@ -1479,6 +1480,7 @@ namespace ZenneLio
                 txb_ProcDisplay.Text = strError + "\r\n = - = -  Error information ends here. Sorry.  - = - = \r\n\r\n" + txb_ProcDisplay.Text;
                 MessageBox.Show(Resources.str_Message_Error + "\r\n\r\n" + strError, Resources.str_Message_Box_Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Console.WriteLine(er.Message);
+                return false;
             }
         }
 

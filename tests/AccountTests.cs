@@ -121,6 +121,20 @@ namespace ZenneLio.Tests
             }, top);
             Assert.Equal("to@localhost", new frmTop().MailAccount_TestTo);
             Assert.Equal(2, Ui.Boxes.Count);
+
+            // A file that cannot be written gets the error box and no saved message.
+            try
+            {
+                Open(f =>
+                {
+                    File.Delete(AccountFile);
+                    Directory.CreateDirectory(AccountFile);
+                    Press(f, "btnSave");
+                    Await("[Error]");
+                    Assert.False(Ui.Pump(() => Ui.Boxes.Count(b => b.Contains("保存しました")) > 2, 2000));
+                });
+            }
+            finally { Directory.Delete(AccountFile); }
         }
 
         [Fact]
