@@ -1113,7 +1113,7 @@ namespace ZenneLio
 
                     try
                     {
-                        await pop3Svr.ConnectAsync(pop3HostName, pop3Port, false);
+                        await pop3Svr.ConnectAsync(pop3HostName, pop3Port, MailKit.Security.SecureSocketOptions.Auto);
                         txb_ProcDisplay.Text = DateTime.Now.ToString() + " POP3サーバ接続(Connect)実施\r\n" + txb_ProcDisplay.Text;
 
                         await pop3Svr.AuthenticateAsync(pop3AuthUser, pop3AuthPassword);
