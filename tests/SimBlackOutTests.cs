@@ -423,16 +423,18 @@ namespace ZenneLio.Tests
             });
         }
 
+        // Dedicated battery, general battery and generator: each battery and each fuel tank lasts 4 minutes; one spare tank, refuelled in 3 minutes.
+        static readonly string[] Sources = { "06=on", "06_11=20", "06_13=100", "06_14=500", "06_21=45", "06_23=300",
+            "05=on", "05_11=20", "05_13=100", "05_14=500", "05_21=60", "05_23=200",
+            "04=on", "04_11=4", "04_13=100", "04_14=900", "04_21=3", "04_22=1" };
+
         [Fact]
         public void The_supply_order_picks_the_source_an_empty_battery_hands_over_and_the_generator_refuels()
         {
             Ui.Reset();
             Open((f, output, desk) =>
             {
-                // Each battery and each fuel tank lasts 4 minutes; one spare tank, refuelled in 3 minutes.
-                SmallCase(f, "06=on", "06_11=20", "06_13=100", "06_14=500", "06_21=45", "06_23=300",
-                    "05=on", "05_11=20", "05_13=100", "05_14=500", "05_21=60", "05_23=200",
-                    "04=on", "04_11=4", "04_13=100", "04_14=900", "04_21=3", "04_22=1");
+                SmallCase(f, Sources);
                 Combo(f, "05_01").SelectedIndex = 1;       // the general battery does not charge the dedicated one
                 var expected = new Dictionary<int, string>
                 {
@@ -460,10 +462,8 @@ namespace ZenneLio.Tests
             Ui.Reset();
             Open((f, output, desk) =>
             {
-                // The generator comes first with one 4-minute tank; both batteries have a 0 charge time.
-                SmallCase(f, "06=on", "06_11=20", "06_13=100", "06_14=500", "06_21=0", "06_23=300",
-                    "05=on", "05_11=20", "05_13=100", "05_14=500", "05_21=0", "05_23=200",
-                    "04=on", "04_11=4", "04_13=100", "04_14=900", "04_21=3", "04_22=0");
+                // The generator comes first with no spare tank; both batteries have a 0 charge time.
+                SmallCase(f, Sources.Concat(new[] { "06_21=0", "05_21=0", "04_22=0" }).ToArray());
                 Combo(f, "10_01").SelectedIndex = 8;
                 var minutes = Simulate(f, output);
                 Assert.Equal(4, Count(minutes, "動作発電機"));
